@@ -1,0 +1,96 @@
+using UnityEngine;
+
+	[System.Serializable]
+	public class GUI_Button2  : MonoBehaviour
+	{
+	public bool director;
+public GameObject other; 
+public GUIStyle customButton;
+public float ButtonYDivisor;
+public float ButtonXOffset;
+public AudioClip mySound;
+public Vector3 offset = Vector3.up;				
+public bool clampToScreen = false;				
+public float clampBorderSize = 0.05f;			
+public bool useMainCamera = true;				
+public Camera cameraToUse;
+public GUISkin myButtonScript;
+private Camera cam;
+private Vector3 screenPos;
+
+public void Start() {
+	if(useMainCamera){
+		cam = Camera.main;
+	}else{
+		cam = cameraToUse;	
+	} 
+}
+
+public void Update() {
+	                                                                   	
+	if(clampToScreen){
+		Vector3 relativePos = cam.transform.InverseTransformPoint(transform.position);
+		relativePos.z = Mathf.Max(relativePos.z, 1.0f);
+		screenPos = cam.WorldToScreenPoint(cam.transform.TransformPoint(relativePos + offset));
+		screenPos = new Vector3(Mathf.Clamp(screenPos.x, clampBorderSize, Screen.width - (clampBorderSize + 180)), 
+								Mathf.Clamp(screenPos.y, clampBorderSize, (Screen.height - (clampBorderSize+100))), 
+								screenPos.z);
+	}else{
+		screenPos = cam.WorldToScreenPoint(transform.position + offset);
+	}
+}
+	public void FixedUpdate (){
+	    if (Input.deviceOrientation == DeviceOrientation.LandscapeLeft && 
+	        iPhoneSettings.screenOrientation != iPhoneScreenOrientation.LandscapeLeft)
+	        iPhoneSettings.screenOrientation = iPhoneScreenOrientation.LandscapeLeft;
+	 
+	    if (Input.deviceOrientation == DeviceOrientation.LandscapeRight && 
+	        iPhoneSettings.screenOrientation != iPhoneScreenOrientation.LandscapeRight)
+	        iPhoneSettings.screenOrientation = iPhoneScreenOrientation.LandscapeRight;
+	 
+	    if (Input.deviceOrientation == DeviceOrientation.Portrait && 
+	        iPhoneSettings.screenOrientation != iPhoneScreenOrientation.Portrait)
+	        iPhoneSettings.screenOrientation = iPhoneScreenOrientation.Portrait;
+	 
+	    if (Input.deviceOrientation == DeviceOrientation.PortraitUpsideDown && 
+	        iPhoneSettings.screenOrientation != iPhoneScreenOrientation.PortraitUpsideDown)
+	        iPhoneSettings.screenOrientation = iPhoneScreenOrientation.PortraitUpsideDown;
+	}
+
+public void OnGUI() {
+		if(GUI.Button(new Rect(screenPos.x-ButtonXOffset, Screen.height-screenPos.y + Screen.height/ButtonYDivisor, Screen.height/15, Screen.height/15), string.Empty, customButton)) { test(); 
+			audio.PlayOneShot(mySound);
+
+		}
+}
+
+	public void test () {
+
+		bool and = true;
+
+		if (director==and) {
+		
+			director=false;
+			int aaa = -1;
+			Vector3 vect = transform.localScale;
+			vect.x = aaa;
+			transform.localScale = vect;  				 				
+		}
+		
+		else if (!director) {
+		
+			director=true;
+			int bbb = 1;
+			Vector3 vect = transform.localScale;
+			vect.x = bbb;
+			transform.localScale = vect; 
+   		}
+
+	}
+
+
+	public void Main () {
+
+	}
+
+	}

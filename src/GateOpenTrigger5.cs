@@ -1,0 +1,19 @@
+using UnityEngine;
+
+public class GateOpenTrigger5 : MonoBehaviour
+{
+	private GameObject gate;
+	public Collider other;
+	public void OnTriggerEnter(Collider other)
+	{
+		if(other.tag == "Finish")
+		{
+			
+			gate = GameObject.Find("/GameObject/MultiBridges8/switches/pCube5");
+			int y = 1;
+			Vector3 tmp = gate.transform.localScale;
+			tmp.x   = y;
+			gate.transform.localScale = tmp;
+	}
+}
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+	[System.Serializable]
+	public class NewBehaviourScript  : MonoBehaviour
+	{
+
+	public void Update () {}
+
+	public void Main () {
+
+	}
+
+	}

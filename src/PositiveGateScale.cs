@@ -1,0 +1,25 @@
+/*
+ * When an object tagged Finish enters this trigger, the assigned gate's local X scale is set to 1,
+ * keeping Y and Z unchanged.
+ */
+using System;
+using UnityEngine;
+
+[Serializable]
+public class PositiveGateScale : MonoBehaviour
+{
+    public GameObject gate;
+
+    public Collider other;
+
+    public virtual void OnTriggerEnter(Collider other)
+    {
+        if (other.tag == "Finish")
+        {
+            float num = 1f;
+            Vector3 localScale = gate.transform.localScale;
+            localScale.x = num;
+            gate.transform.localScale = localScale;
+        }
+    }
+}

@@ -1,0 +1,28 @@
+/*
+ * On each entry of an object tagged Finish, mirrors the group41/holder1 gate along X by setting
+ * its local X scale to -1.
+ */
+using System;
+using UnityEngine;
+
+[Serializable]
+public class neg6_2 : MonoBehaviour
+{
+    private GameObject gate;
+
+    public Collider other;
+
+    public virtual void OnTriggerEnter(Collider other)
+    {
+        if (other.tag == "Finish")
+        {
+            // Looked up by absolute path on every entry, so this exact path must exist in the
+            // scene.
+            gate = GameObject.Find("/GameObject/MultiBridges6/group41/holder1");
+            float num = -1f;
+            Vector3 localScale = gate.transform.localScale;
+            localScale.x = num;
+            gate.transform.localScale = localScale;
+        }
+    }
+}

@@ -1,0 +1,27 @@
+/*
+ * On each entry of an object tagged Finish, sets the group67 rail_y_diverter:holder1 gate's local
+ * X scale to 1, undoing neg6_4's mirror.
+ */
+using System;
+using UnityEngine;
+
+[Serializable]
+public class pos6_4 : MonoBehaviour
+{
+    private GameObject gate;
+
+    public Collider other;
+
+    public virtual void OnTriggerEnter(Collider other)
+    {
+        if (other.tag == "Finish")
+        {
+            // The colon is part of the object's name, and this full path must exist in the scene.
+            gate = GameObject.Find("/GameObject/MultiBridges6/group67/rail_y_diverter:holder1");
+            float num = 1f;
+            Vector3 localScale = gate.transform.localScale;
+            localScale.x = num;
+            gate.transform.localScale = localScale;
+        }
+    }
+}

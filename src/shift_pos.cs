@@ -1,0 +1,25 @@
+/*
+ * When an object tagged Finish enters, sets the assigned gate's local X scale to 0.907, unmirrored
+ * and slightly narrowed along X.
+ */
+using System;
+using UnityEngine;
+
+[Serializable]
+public class shift_pos : MonoBehaviour
+{
+    public GameObject gate;
+
+    public Collider other;
+
+    public virtual void OnTriggerEnter(Collider other)
+    {
+        if (other.tag == "Finish")
+        {
+            float num = 0.907f;
+            Vector3 localScale = gate.transform.localScale;
+            localScale.x = num;
+            gate.transform.localScale = localScale;
+        }
+    }
+}

@@ -1,0 +1,225 @@
+using UnityEngine;
+using System.Collections;
+
+[System.Serializable]
+
+public class uberswitch13b : MonoBehaviour {
+
+	public bool warning1;
+	public bool warning2;
+	public bool warning3;
+	public bool warning4;
+	public bool warning5;
+	public bool warning6;
+	public GameObject PopAudio;
+	public bool director;
+
+	public GUIStyle switcheron;
+	public GUIStyle switcheroff;
+	public GUIStyle frame;
+
+	public bool showGUI;
+
+	public GameObject switch1;
+	public GameObject switch2;
+	public GameObject switch3a;
+	public GameObject switch3b;
+	public GameObject switch4;
+	public GameObject switch5;
+	public GameObject switch5a;
+	public GameObject switch6;
+	public GameObject switch6a;
+
+	public virtual void OnGUI(){
+
+
+		bool t = true;
+
+		// GUI BUTTONS FOR LANDSCAPE
+
+		if(Screen.width >Screen.height){
+			if (showGUI == t) {
+				if (GUI.Button (new Rect (Screen.width /1.087f - Screen.width / 1.15f, Screen.height / 2.58f,Screen.width /8,Screen.width/8), string.Empty, switcheron )) {
+					director = true;
+					StartCoroutine(test1 ());
+					StartCoroutine(test2 ());
+					test3 ();
+					StartCoroutine(test4 ());
+					StartCoroutine(test5 ());
+					StartCoroutine(test6 ());
+					StartCoroutine(popper ());
+					showGUI = false;
+				}
+			} else if (!showGUI && GUI.Button (new Rect (Screen.width /1.087f - Screen.width / 1.15f, Screen.height / 2.58f,Screen.width /8,Screen.width/8), string.Empty, switcheroff )) {
+				director = false;
+				StartCoroutine(test1 ());
+				StartCoroutine(test2 ());
+				test3 ();
+				StartCoroutine(test4 ());
+				StartCoroutine(test5 ());
+				StartCoroutine(test6 ());
+				StartCoroutine(popper ());
+				showGUI = true;
+			}
+		}
+
+		// GUI BUTTONS FOR PORTRAIT
+
+		else if(Screen.width <Screen.height){
+			if (showGUI == t) {
+				if (GUI.Button (new Rect (Screen.width /1.087f - Screen.width / 1.15f, Screen.height / 2.58f,Screen.width /6,Screen.width /6), string.Empty, switcheron )) {
+					director = true;
+					StartCoroutine(test1 ());
+					StartCoroutine(test2 ());
+					test3 ();
+					StartCoroutine(test4 ());
+					StartCoroutine(test5 ());
+					StartCoroutine(test6 ());
+					StartCoroutine(popper ());
+					showGUI = false;
+				}
+			} else if (!showGUI && GUI.Button (new Rect (Screen.width /1.087f - Screen.width / 1.15f, Screen.height / 2.58f,Screen.width /6,Screen.width /6), string.Empty, switcheroff )) {
+				director = false;
+				StartCoroutine(test1 ());
+				StartCoroutine(test2 ());
+				test3 ();
+				StartCoroutine(test4 ());
+				StartCoroutine(test5 ());
+				StartCoroutine(test6 ());
+				StartCoroutine(popper ());
+				showGUI = true;
+			}			
+		}
+	}
+
+
+	public virtual IEnumerator test1(){
+		bool bwy =true;
+
+
+		if (director == bwy && warning1 == false) {
+			int y = -1;
+
+
+
+
+			Vector3 x = switch1.transform.localScale; x.x = y;
+			switch1.transform.localScale = x;
+
+
+			yield return new WaitForSeconds (1);
+		}
+		else if (director == false && warning1 == false) {
+			
+			int y = 1;
+			Vector3 x = switch1.transform.localScale; x.x = y;
+			switch1.transform.localScale = x;
+			yield return new WaitForSeconds (1);
+		}
+
+
+	}
+
+
+
+
+	public virtual IEnumerator test2(){
+		bool bwy =true;
+		if (director == bwy && warning2 == false) {
+			int y = -1;
+			Vector3 x = switch2.transform.localScale; x.x = y;
+			switch2.transform.localScale = x;
+
+
+			yield return new WaitForSeconds (1);
+		}
+		else if (director == false && warning2 == false) {
+
+			int y = 1;
+			Vector3 x = switch2.transform.localScale; x.x = y;
+			switch2.transform.localScale = x;
+			yield return new WaitForSeconds (1);
+		}
+	}
+
+
+	public virtual void test3(){
+		bool bwy =true;
+		if (director == bwy && warning3 == false) {
+			switch3a.SetActiveRecursively (false);
+			switch3b.SetActiveRecursively (true);
+		}
+		else if (director == false && warning3 == false) {
+
+			switch3a.SetActiveRecursively (true);
+			switch3b.SetActiveRecursively (false);
+		}
+	}
+
+
+	public virtual IEnumerator test4()
+	{
+		bool bwy =true;
+		if (director == bwy && warning4 == false) {
+			int y = 1;
+			Vector3 x = switch4.transform.localScale; x.x = y;
+			switch4.transform.localScale = x;
+
+
+			yield return new WaitForSeconds (1);
+		}
+		else if (director == false && warning4 == false) {
+
+			int y = -1;
+			Vector3 x = switch4.transform.localScale; x.x = y;
+			switch4.transform.localScale = x;
+			yield return new WaitForSeconds (1);
+		}
+	}
+
+
+
+	public virtual IEnumerator test5()
+	{
+		bool t = true;
+
+		if (director == t && warning5 == false) {
+			
+			switch5.SetActiveRecursively (true);
+			switch5a.SetActiveRecursively (false);
+			
+
+			yield return new WaitForSeconds (1);
+		}
+		else if (director == false && warning5 == false) {
+			switch5.SetActiveRecursively (false);
+			switch5a.SetActiveRecursively (true);
+			yield return new WaitForSeconds (1);
+		}
+	}
+
+
+	public virtual IEnumerator test6()
+	{
+		bool t = true;
+		if (director == t && warning6 == false) {
+			switch6.SetActiveRecursively (true);
+			switch6a.SetActiveRecursively (false);
+			yield return new WaitForSeconds (1);
+		}
+		else if (director == false && warning6 == false) {
+			switch6.SetActiveRecursively (false);
+			switch6a.SetActiveRecursively (true);
+			yield return new WaitForSeconds (1);
+		}
+	}
+	public virtual IEnumerator popper()
+	{
+		PopAudio.audio.enabled = true;
+		
+
+		yield return new WaitForSeconds (1);
+		PopAudio.audio.enabled = false;
+	}
+
+}

@@ -1,0 +1,535 @@
+using UnityEngine;
+using System.Collections;
+
+[System.Serializable]
+
+public class uberswitch14 : MonoBehaviour {
+	
+	public bool warning1;
+	public bool warning2;
+	public bool warning3;
+	public bool warning4;
+	public bool warning5;
+	public bool warning6;
+	public bool warning7;
+	public bool warning8;
+	public bool warning9;
+	public bool warning10;
+	public bool warning11;
+	public GameObject PopAudio;
+	public bool director;
+	public bool director1;
+
+	public GUIStyle switcheron;
+	public GUIStyle switcheroff;
+
+	public GameObject switch1;
+	public GameObject switch2;
+	public GameObject switch3;
+	public GameObject switch4;
+	public GameObject switch5;
+	public GameObject switch6;
+	public GameObject switch7;
+	public GameObject switch8;
+	public GameObject switch9;
+	public GameObject switch9b;
+	public GameObject switch9x;
+	public GameObject switch9xa;
+	public GameObject switch10;
+	public GameObject switch10a;
+	public GameObject switch11;
+	public GameObject switch11a;
+
+	public virtual void OnGUI(){
+
+
+		bool t =true;
+
+		// GUI BUTTONS FOR LANDSCAPE
+
+		if(Screen.width>Screen.height){
+			// MASTER SWITCH 
+			if (director ==t && director1==t) {
+				
+				if (GUI.Button (new Rect (Screen.width/1.087f - Screen.width/1.15f, Screen.height / 2.58f,Screen.width/8,Screen.width/8), string.Empty, switcheron )) {
+					director1 = false;
+					test1 ();
+					test2 ();
+					test3 ();
+					test4 ();
+					test5 ();
+					test6 ();
+					test7 ();
+					test8 ();
+					test9 ();
+					test10 ();
+					test11 ();
+					StartCoroutine(popper ());
+				}
+			}
+			else if(director ==t && director1 ==false){
+				
+				if (GUI.Button (new Rect (Screen.width/1.087f - Screen.width/1.15f, Screen.height / 2.58f,Screen.width/8,Screen.width/8), string.Empty, switcheroff )) {
+					director = false;
+					test1 ();
+					test2 ();
+					test3 ();
+					test4 ();
+					test5 ();
+					test6 ();
+					test7 ();
+					test8 ();
+					test9 ();
+					test10 ();
+					test11 ();
+					StartCoroutine(popper ());
+				}
+			}
+			else if(director ==false && director1 ==false){
+				if (GUI.Button (new Rect (Screen.width /1.087f - Screen.width /1.15f, Screen.height / 2.58f,Screen.width/8,Screen.width/8), string.Empty, switcheron )) {
+					director1 = true;
+					test1 ();
+					test2 ();
+					test3 ();
+					test4 ();
+					test5 ();
+					test6 ();
+					test7 ();
+					test8 ();
+					test9 ();
+					test10 ();
+					test11 ();
+					StartCoroutine(popper ());
+				}
+			}
+			else if(director ==false && director1 ==t && GUI.Button (new Rect (Screen.width /1.087f - Screen.width /1.15f, Screen.height / 2.58f,Screen.width/8,Screen.width/8), string.Empty, switcheroff )) {
+					director = true;
+					test1 ();
+					test2 ();
+					test3 ();
+					test4 ();
+					test5 ();
+					test6 ();
+					test7 ();
+					test8 ();
+					test9 ();
+					test10 ();
+					test11 ();
+					StartCoroutine(popper ());						
+			}			
+		}
+		
+		// GUI BUTTONS FOR PORTRAIT
+
+		else if(Screen.width<Screen.height){
+			// MASTER SWITCH 
+			if (director ==t && director1==t) {
+				if (GUI.Button (new Rect (Screen.width /1.087f - Screen.width /1.15f, Screen.height / 2.58f,Screen.width/6,Screen.width /6), string.Empty, switcheron )) {
+					director1 = false;
+					test1 ();
+					test2 ();
+					test3 ();
+					test4 ();
+					test5 ();
+					test6 ();
+					test7 ();
+					test8 ();
+					test9 ();
+					test10 ();
+					test11 ();
+					StartCoroutine(popper ());
+				}
+			}
+			else if(director ==t && director1 ==false){
+				if (GUI.Button (new Rect (Screen.width/1.087f - Screen.width /1.15f, Screen.height / 2.58f,Screen.width /6,Screen.width /6), string.Empty, switcheroff )) {
+					director = false;
+					test1 ();
+					test2 ();
+					test3 ();
+					test4 ();
+					test5 ();
+					test6 ();
+					test7 ();
+					test8 ();
+					test9 ();
+					test10 ();
+					test11 ();
+					StartCoroutine(popper ());
+				}
+			}
+			else if(director ==false && director1 ==false){
+				if (GUI.Button (new Rect (Screen.width/1.087f - Screen.width/1.15f, Screen.height / 2.58f,Screen.width/6,Screen.width /6), string.Empty, switcheron )) {
+					director1 = true;
+					test1 ();
+					test2 ();
+					test3 ();
+					test4 ();
+					test5 ();
+					test6 ();
+					test7 ();
+					test8 ();
+					test9 ();
+					test10 ();
+					test11 ();
+					StartCoroutine(popper ());
+				}
+			}
+			else if(director ==false && director1 ==t && GUI.Button (new Rect (Screen.width /1.087f - Screen.width /1.15f, Screen.height / 2.58f,Screen.width/6,Screen.width /6), string.Empty, switcheroff )) {
+				director = true;
+				test1 ();
+				test2 ();
+				test3 ();
+				test4 ();
+				test5 ();
+				test6 ();
+				test7 ();
+				test8 ();
+				test9 ();
+				test10 ();
+				test11 ();
+				StartCoroutine(popper ());				
+			}			
+		}
+	}
+	
+	
+	public virtual void test1(){
+		bool t =true;
+		if (director == t && director1 == t && warning1 == false) {
+		
+			int y = -1;
+			Vector3 x = switch1.transform.localScale; x.x = y;
+			switch1.transform.localScale = x;
+		
+		}
+		else if (director == t && director1 ==false && warning1 == false) {
+		
+			int y = 1;
+			Vector3 x = switch1.transform.localScale; x.x = y;
+			switch1.transform.localScale = x;
+		}
+		
+		else if (director == false && director1 ==false && warning1 == false) {
+		
+			int y = -1;
+			Vector3 x = switch1.transform.localScale; x.x = y;
+			switch1.transform.localScale = x;
+
+		}
+		else if (director == false && director1 ==t && warning1 == false) {
+		
+			int y = 1;
+			Vector3 x = switch1.transform.localScale; x.x = y;
+			switch1.transform.localScale = x;
+		}
+	}
+
+	public virtual void test2(){
+		bool t =true;
+		if (director == t && director1 == t && warning2 == false) {
+			
+			int y = -1;
+			Vector3 x = switch2.transform.localScale; x.x = y;
+			switch2.transform.localScale = x;
+			
+		}
+		else if (director == t && director1 ==false && warning2 == false) {
+			
+			int y = 1;
+			Vector3 x = switch2.transform.localScale; x.x = y;
+			switch2.transform.localScale = x;
+		}
+		
+		else if (director == false && director1 ==false && warning2 == false) {
+			
+			int y = -1;
+			Vector3 x = switch2.transform.localScale; x.x = y;
+			switch2.transform.localScale = x;
+			
+		}
+		else if (director == false && director1 ==t && warning2 == false) {
+			
+			int y = 1;
+			Vector3 x = switch2.transform.localScale; x.x = y;
+			switch2.transform.localScale = x;
+		}
+	}
+	
+	public virtual void test3(){
+		bool t =true;
+		if (director == t && director1 == t && warning3 == false) {
+			
+			int y = -1;
+			Vector3 x = switch3.transform.localScale; x.x = y;
+			switch3.transform.localScale = x;
+			
+		}
+		else if (director == t && director1 ==false && warning3 == false) {
+			
+			int y = 1;
+			Vector3 x = switch3.transform.localScale; x.x = y;
+			switch3.transform.localScale = x;
+		}
+		
+		else if (director == false && director1 ==false && warning3 == false) {
+			
+			int y = -1;
+			Vector3 x = switch3.transform.localScale; x.x = y;
+			switch3.transform.localScale = x;
+			
+		}
+		else if (director == false && director1 ==t && warning3 == false) {
+			
+			int y = 1;
+			Vector3 x = switch3.transform.localScale; x.x = y;
+			switch3.transform.localScale = x;
+		}
+	}
+	public virtual void test4(){
+		bool t =true;
+		if (director == t && director1 == t && warning4 == false) {
+			
+			int y = -1;
+			Vector3 x = switch4.transform.localScale; x.x = y;
+			switch4.transform.localScale = x;
+			
+		}
+		else if (director == t && director1 ==false && warning4 == false) {
+			
+			int y = 1;
+			Vector3 x = switch4.transform.localScale; x.x = y;
+			switch4.transform.localScale = x;
+		}
+		
+		else if (director == false && director1 ==false && warning4 == false) {
+			
+			int y = -1;
+			Vector3 x = switch4.transform.localScale; x.x = y;
+			switch4.transform.localScale = x;
+			
+		}
+		else if (director == false && director1 ==t && warning4 == false) {
+			
+			int y = 1;
+			Vector3 x = switch4.transform.localScale; x.x = y;
+			switch4.transform.localScale = x;
+		}
+	}
+	public virtual void test5(){
+		bool t =true;
+		if (director == t && director1 == t && warning5 == false) {
+			
+			float y = -0.9071131f;
+			Vector3 x = switch5.transform.localScale; x.x = y;
+			switch5.transform.localScale = x;
+			
+		}
+		else if (director == t && director1 ==false && warning5 == false) {
+			
+			float y = 0.9071131f;
+			Vector3 x = switch5.transform.localScale; x.x = y;
+			switch5.transform.localScale = x;
+		}
+		
+		else if (director == false && director1 ==false && warning5 == false) {
+			
+			float y = -0.9071131f;
+			Vector3 x = switch5.transform.localScale; x.x = y;
+			switch5.transform.localScale = x;
+			
+		}
+		else if (director == false && director1 ==t && warning5 == false) {
+			
+			float y = 0.9071131f;
+			Vector3 x = switch5.transform.localScale; x.x = y;
+			switch5.transform.localScale = x;
+		}
+	}
+	
+	public virtual void test6(){
+		bool t =true;
+		if (director == t && director1 == t && warning6 == false) {
+			
+			int y = -1;
+			Vector3 x = switch6.transform.localScale; x.x = y;
+			switch6.transform.localScale = x;
+			
+		}
+		else if (director == t && director1 ==false && warning6 == false) {
+			
+			int y = 1;
+			Vector3 x = switch6.transform.localScale; x.x = y;
+			switch6.transform.localScale = x;
+		}
+		
+		else if (director == false && director1 ==false && warning6 == false) {
+			
+			int y = -1;
+			Vector3 x = switch6.transform.localScale; x.x = y;
+			switch6.transform.localScale = x;
+			
+		}
+		else if (director == false && director1 ==t && warning6 == false) {
+			
+			int y = 1;
+			Vector3 x = switch6.transform.localScale; x.x = y;
+			switch6.transform.localScale = x;
+		}
+	}
+
+	
+	public virtual void test7(){
+		bool t =true;
+		if (director == t && director1 == t && warning7 == false) {
+			
+			int y = -1;
+			Vector3 x = switch7.transform.localScale; x.x = y;
+			switch7.transform.localScale = x;
+			
+		}
+		else if (director == t && director1 ==false && warning7 == false) {
+			
+			int y = 1;
+			Vector3 x = switch7.transform.localScale; x.x = y;
+			switch7.transform.localScale = x;
+		}
+		
+		else if (director == false && director1 ==false && warning7 == false) {
+			
+			int y = -1;
+			Vector3 x = switch7.transform.localScale; x.x = y;
+			switch7.transform.localScale = x;
+			
+		}
+		else if (director == false && director1 ==t && warning7 == false) {
+			
+			int y = 1;
+			Vector3 x = switch7.transform.localScale; x.x = y;
+			switch7.transform.localScale = x;
+		}
+	}
+	public virtual void test8(){
+		bool t =true;
+		if (director == t && director1 == t && warning8 == false) {
+			
+			float y = -0.9071131f;
+			Vector3 x = switch8.transform.localScale; x.x = y;
+			switch8.transform.localScale = x;
+			
+		}
+		else if (director == t && director1 ==false && warning8 == false) {
+			
+			float y = 0.9071131f;
+			Vector3 x = switch8.transform.localScale; x.x = y;
+			switch8.transform.localScale = x;
+		}
+		
+		else if (director == false && director1 ==false && warning8 == false) {
+			
+			float y = -0.9071131f;
+			Vector3 x = switch8.transform.localScale; x.x = y;
+			switch8.transform.localScale = x;
+			
+		}
+		else if (director == false && director1 ==t && warning8 == false) {
+			
+			float y = 0.9071131f;
+			Vector3 x = switch8.transform.localScale; x.x = y;
+			switch8.transform.localScale = x;
+		}
+	}
+	
+	public virtual void test9(){
+		bool t =true;
+		if (director == t && director1 == t && warning9 == false) {
+			switch9.SetActiveRecursively (false);
+			switch9b.SetActiveRecursively (true);
+			switch9x.SetActiveRecursively (true);
+			switch9xa.SetActiveRecursively (false);
+			
+		}
+		else if (director == t && director1 ==false && warning9 == false) {
+			switch9.SetActiveRecursively (true);
+			switch9b.SetActiveRecursively (false);
+			switch9x.SetActiveRecursively (false);
+			switch9xa.SetActiveRecursively (true);
+		}	
+		else if (director == false && director1 ==false && warning9 == false) {
+			switch9.SetActiveRecursively (false);
+			switch9b.SetActiveRecursively (true);
+			switch9x.SetActiveRecursively (true);
+			switch9xa.SetActiveRecursively (false);
+			
+		}
+		else if (director == false && director1 ==t && warning9 == false) {
+			switch9.SetActiveRecursively (true);
+			switch9b.SetActiveRecursively (false);
+			switch9x.SetActiveRecursively (true);
+			switch9xa.SetActiveRecursively (false);
+		}
+	}
+	
+
+	public virtual void test10()
+	{
+		bool t = true;
+		
+		if (director == t && director1 == t && warning10 == false) {
+			switch10.SetActiveRecursively (true);
+			switch10a.SetActiveRecursively (false);
+			
+			
+		}
+		else if (director == t && director1 == false && warning10 == false) {
+			switch10.SetActiveRecursively (false);
+			switch10a.SetActiveRecursively (true);
+		}
+		else if (director == false && director1 == false && warning10 == false) {
+			switch10.SetActiveRecursively (true);
+			switch10a.SetActiveRecursively (false);
+			
+			
+		}
+		else if (director == false && director1 == t && warning10 == false) {
+			switch10.SetActiveRecursively (false);
+			switch10a.SetActiveRecursively (true);
+		}
+	}
+	public virtual void test11()
+	{
+		bool t = true;
+		
+		if (director == t && director1 == t && warning11 == false) {
+			
+			switch11.SetActiveRecursively (true);
+			switch11a.SetActiveRecursively (false);
+			
+			
+		}
+		else if (director == t && director1 == false && warning11 == false) {
+			
+			switch11.SetActiveRecursively (false);
+			switch11a.SetActiveRecursively (true);
+		}
+		else if (director == false && director1 == false && warning11 == false) {
+			switch11.SetActiveRecursively (true);
+			switch11a.SetActiveRecursively (false);
+			
+			
+		}
+		else if (director == false && director1 == t && warning11 == false) {
+			
+			switch11.SetActiveRecursively (false);
+			switch11a.SetActiveRecursively (true);
+		}
+	}
+
+	public virtual IEnumerator popper()
+	{
+		PopAudio.audio.enabled = true;
+		
+
+		yield return new WaitForSeconds (1);
+		PopAudio.audio.enabled = false;
+	}
+}
