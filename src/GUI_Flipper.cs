@@ -46,7 +46,7 @@ using UnityEngine;
 
 	public void OnGUI() {
 
-		if (GUI.Button(new Rect(screenPos.x, screenPos.y, buttonTexture.width, buttonTexture.height), buttonTexture)) test();
+		if (GUI.Button(new Rect(screenPos.x, Screen.height - screenPos.y, buttonTexture.width, buttonTexture.height), buttonTexture)) test();
 				
 
 	}

@@ -51,7 +51,7 @@ using System.Collections;
 			} else if (director == directortrue) {
 				if (GUI.Button(
 						new Rect (
-			Screen.width / 8 + -Screen.width / 1.15f + Screen.width / 1.087f - Screen.width / 1.15f,
+			-Screen.width / 8 + Screen.width / 1.15f + Screen.width / 1.087f - Screen.width / 1.15f,
 			Screen.height / 2.58f, 
 			Screen.width / 8, 
 			Screen.width / 8), 
@@ -94,7 +94,7 @@ using System.Collections;
 			} else if (director == directortrue) {
 				if (GUI.Button(
 						new Rect (
-			Screen.width / 6 + -Screen.width / 1.15f + Screen.width / 1.087f - Screen.width / 1.15f,
+			-Screen.width / 6 + Screen.width / 1.15f + Screen.width / 1.087f - Screen.width / 1.15f,
 			Screen.height / 2.58f, 
 			Screen.width / 6, 
 			Screen.width / 6), 

@@ -100,7 +100,7 @@ using System.Collections;
 			} else if (director != true && director1 != true) {
 				if (GUI.Button (
 						new Rect (
-								Screen.width / 8 - 7 * Screen.width / 80 / 5 + Screen.width / 1.15f + Screen.width / 1.087f - Screen.width / 1.15f,
+								-Screen.width / 8 - 7 * Screen.width / 80 / 5 + Screen.width / 1.15f + Screen.width / 1.087f - Screen.width / 1.15f,
 								Screen.height / 2.58f, 
 								Screen.width / 8, 
 								Screen.width / 8), 
@@ -124,7 +124,7 @@ using System.Collections;
 			} else if (director != true && director1 == directortrue) {
 				if (GUI.Button (
 						new Rect (
-								Screen.width / 8 - 7 * Screen.width / 80 / 5 + Screen.width / 1.15f + Screen.width / 1.087f - Screen.width / 1.15f,
+								-Screen.width / 8 - 7 * Screen.width / 80 / 5 + Screen.width / 1.15f + Screen.width / 1.087f - Screen.width / 1.15f,
 								Screen.height / 2.58f, 
 								Screen.width / 8, 
 								Screen.width / 8), 
@@ -199,7 +199,7 @@ using System.Collections;
 			} else if (director != true && director1 != true) {
 				if (GUI.Button (
 						new Rect (
-								Screen.width / 6 - 10 * Screen.width / 220 / 5 + Screen.width / 1.15f + Screen.width / 1.087f - Screen.width / 1.15f,
+								-Screen.width / 6 - 10 * Screen.width / 220 / 5 + Screen.width / 1.15f + Screen.width / 1.087f - Screen.width / 1.15f,
 								Screen.height / 2.58f, 
 								Screen.width / 6, 
 								Screen.width / 6), 
@@ -223,7 +223,7 @@ using System.Collections;
 			} else if (director != true && director1 == directortrue) {
 				if (GUI.Button (
 						new Rect (
-								Screen.width / 6 - 10 * Screen.width / 220 / 5 + Screen.width / 1.15f + Screen.width / 1.087f - Screen.width / 1.15f,
+								-Screen.width / 6 - 10 * Screen.width / 220 / 5 + Screen.width / 1.15f + Screen.width / 1.087f - Screen.width / 1.15f,
 								Screen.height / 2.58f, 
 								Screen.width / 6, 
 								Screen.width / 6), 

@@ -1,4 +1,5 @@
 // The host's part that a scene would do: objects, inspector fields, clicks on what was drawn.
+using System;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -39,4 +40,42 @@ public abstract class Host
     {
         for (float t = 0; t < seconds - step / 2; t += step) Engine.Frame(step);
     }
+
+    protected static Collider Tagged(string tag)
+    {
+        GameObject go = Make(tag + " car");
+        go.tag = tag;
+        return go.AddComponent<Collider>();
+    }
+
+    protected static GameObject Sound(string name, bool on = false)
+    {
+        GameObject go = Make(name);
+        go.AddComponent<AudioSource>().enabled = on;
+        return go;
+    }
+
+    // A script as a level's scene sets it: every object (each with a silent AudioSource), emitter,
+    // skin, style and clip field filled, every number that is 0 set to 4, the GUI showing.
+    protected static MonoBehaviour Rig(Type type)
+    {
+        GameObject gui = Make("GUI");
+        gui.AddComponent<AudioSource>();
+        MonoBehaviour controller = (MonoBehaviour)typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(type).Invoke(gui, null);
+        foreach (var field in type.GetFields())
+        {
+            object value = field.GetValue(controller);
+            if (field.FieldType == typeof(GameObject)) value = Sound(field.Name);
+            else if (field.FieldType == typeof(ParticleEmitter)) value = Make(field.Name).AddComponent<ParticleEmitter>();
+            else if (field.FieldType == typeof(GUISkin)) value = new GUISkin();
+            else if (field.FieldType == typeof(GUIStyle)) value = new GUIStyle { name = field.Name };
+            else if (field.FieldType == typeof(AudioClip)) value = new AudioClip { name = field.Name };
+            else if (field.FieldType == typeof(float) && (float)value == 0 && field.Name != "trainspeed") value = 4f;
+            else if (field.Name == "showGUI") value = true;
+            field.SetValue(controller, value);
+        }
+        return controller;
+    }
+
+    protected static T Field<T>(object script, string name) => (T)script.GetType().GetField(name).GetValue(script);
 }

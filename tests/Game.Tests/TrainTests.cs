@@ -7,44 +7,6 @@ using Xunit;
 
 public class TrainTests : Host
 {
-    static Collider Tagged(string tag)
-    {
-        GameObject go = Make(tag + " car");
-        go.tag = tag;
-        return go.AddComponent<Collider>();
-    }
-
-    static GameObject Sound(string name, bool on = false)
-    {
-        GameObject go = Make(name);
-        go.AddComponent<AudioSource>().enabled = on;
-        return go;
-    }
-
-    // A controller as a level's scene sets it: every object, emitter and skin field filled, every
-    // divisor 4, the start button showing.
-    static MonoBehaviour Rig(Type type)
-    {
-        GameObject gui = Make("GUI");
-        gui.AddComponent<AudioSource>();
-        MonoBehaviour controller = (MonoBehaviour)typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(type).Invoke(gui, null);
-        foreach (var field in type.GetFields())
-        {
-            object value = field.GetValue(controller);
-            if (field.FieldType == typeof(GameObject)) value = field.Name.StartsWith("techno") ? Sound(field.Name) : Make(field.Name);
-            else if (field.FieldType == typeof(ParticleEmitter)) value = Make(field.Name).AddComponent<ParticleEmitter>();
-            else if (field.FieldType == typeof(GUISkin)) value = new GUISkin();
-            else if (field.FieldType == typeof(GUIStyle)) value = new GUIStyle { name = field.Name };
-            else if (field.FieldType == typeof(AudioClip)) value = new AudioClip { name = field.Name };
-            else if (field.FieldType == typeof(float) && field.Name != "trainspeed") value = 4f;
-            else if (field.Name == "showGUI") value = true;
-            field.SetValue(controller, value);
-        }
-        return controller;
-    }
-
-    static T Field<T>(object script, string name) => (T)script.GetType().GetField(name).GetValue(script);
-
     static GUIStyle Scrollbar(MonoBehaviour controller) => Field<GUISkin>(controller, "prettify").verticalScrollbar;
 
     static void ClickScrollbarAt(MonoBehaviour controller, float fraction)
