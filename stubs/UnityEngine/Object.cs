@@ -19,12 +19,7 @@ namespace UnityEngine
         public override bool Equals(object o) => ReferenceEquals(this, o);
         public override int GetHashCode() => base.GetHashCode();
 
-        public static void Destroy(Object obj)
-        {
-            if (obj is Component c && !(obj is Transform)) { c.gameObject.components.Remove(c); c.destroyed = true; Engine.EndCoroutines(c); }
-            else if (obj is GameObject go) go.Remove();
-            else if (obj is object) obj.destroyed = true;
-        }
+        public static void Destroy(Object obj) => ((GameObject)obj).Remove();
 
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
         {
@@ -49,8 +44,6 @@ namespace UnityEngine
             components.Add(transform);
             Engine.objects.Add(this);
         }
-
-        public GameObject() : this("New Game Object") { }
 
         public T AddComponent<T>() where T : Component, new()
         {

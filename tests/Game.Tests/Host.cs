@@ -78,4 +78,11 @@ public abstract class Host
     }
 
     protected static T Field<T>(object script, string name) => (T)script.GetType().GetField(name).GetValue(script);
+
+    // Two numbers that agree to a thousandth.
+    protected class Near : System.Collections.Generic.IEqualityComparer<(float, float)>
+    {
+        public bool Equals((float, float) a, (float, float) b) => MathF.Abs(a.Item1 - b.Item1) < 1e-3 && MathF.Abs(a.Item2 - b.Item2) < 1e-3;
+        public int GetHashCode((float, float) a) => 0;
+    }
 }

@@ -50,12 +50,6 @@ public class TrainTests : Host
         Assert.Equal(new[] { train.clickfile }, train.audio.oneShots);
     }
 
-    class Near : System.Collections.Generic.IEqualityComparer<(float, float)>
-    {
-        public bool Equals((float, float) a, (float, float) b) => MathF.Abs(a.Item1 - b.Item1) < 1e-3 && MathF.Abs(a.Item2 - b.Item2) < 1e-3;
-        public int GetHashCode((float, float) a) => 0;
-    }
-
     [Fact]
     public void ScrollbarKeepsTheSpeedInRangeAndANegativeSpeedRunsBackwards()
     {
