@@ -116,7 +116,7 @@ namespace UnityEngine
     {
         public GameObject gameObject { get; internal set; }
         public Transform transform => gameObject.transform;
-        public string tag { get => gameObject.tag; set => gameObject.tag = value; }
+        public string tag => gameObject.tag;
         public AudioSource audio => GetComponent<AudioSource>();
         public Renderer renderer => GetComponent<Renderer>();
         public ParticleEmitter particleEmitter => GetComponent<ParticleEmitter>();
