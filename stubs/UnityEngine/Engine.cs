@@ -73,8 +73,7 @@ namespace UnityEngine
             GUI.click = null;
         }
 
-        static List<MonoBehaviour> Live() => objects.Where(o => o.activeSelf)
-            .SelectMany(o => o.components.OfType<MonoBehaviour>()).Where(Alive).ToList();
+        static List<MonoBehaviour> Live() => objects.SelectMany(o => o.components.OfType<MonoBehaviour>()).Where(Alive).ToList();
 
         static bool Alive(MonoBehaviour b) => !b.destroyed && b.enabled && b.gameObject.activeSelf;
 
