@@ -63,7 +63,7 @@ using System;
         else if (car_a == null && Trailer == null && Trailer2 == null && Trailer3 == null && Trailer4 == null && Trailer5 == null && Trailer6 == null && Trailer7 == null && Trailer8 == null) {
          techno.audio.enabled = false;
          }
-        else if(Trailerb1 == null && Trailerb2 == null && Trailerb3 == null && Trailerb4 == null && Trailerb5 == null && Trailerb6 == null && Trailerb7 == null && Trailerb8 == null) { 
+        else if(car_b == null && Trailerb1 == null && Trailerb2 == null && Trailerb3 == null && Trailerb4 == null && Trailerb5 == null && Trailerb6 == null && Trailerb7 == null && Trailerb8 == null) { 
          techno1.audio.enabled = false;
          }
 	}

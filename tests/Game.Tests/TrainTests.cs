@@ -248,18 +248,19 @@ public class TrainTests : Host
         CarTrailerWatcher watcher = Make("Watcher").AddComponent<CarTrailerWatcher>();
         (watcher.techno, watcher.techno1) = (Sound("techno", true), Sound("techno1", true));
         Engine.Frame();
-        UnityEngine.Object.Destroy(trainA[0]);
+        UnityEngine.Object.Destroy(trainA[1]);
+        UnityEngine.Object.Destroy(trainB[1]);
+        Engine.Frame();
+        Assert.True(watcher.techno.audio.enabled && watcher.techno1.audio.enabled);
+        Assert.Null(Application.loadedLevelName);
+        UnityEngine.Object.Destroy(trainB[0]);
         Engine.Frame();
         Assert.True(watcher.techno.audio.enabled);
-        UnityEngine.Object.Destroy(trainA[1]);
+        Assert.False(watcher.techno1.audio.enabled);
+        Assert.Null(Application.loadedLevelName);
+        UnityEngine.Object.Destroy(trainA[0]);
         Engine.Frame();
         Assert.False(watcher.techno.audio.enabled);
-        Assert.True(watcher.techno1.audio.enabled);
-        Assert.Null(Application.loadedLevelName);
-        UnityEngine.Object.Destroy(a);
-        UnityEngine.Object.Destroy(b);
-        Engine.Frame();
-        Assert.False(watcher.techno1.audio.enabled);
         Assert.Equal("MultiTrain1", Application.loadedLevelName);
     }
 }
