@@ -240,27 +240,29 @@ public class TrainTests : Host
         Assert.Equal("ToyTrain", Application.loadedLevelName);
     }
 
-    [Fact]
-    public void CarTrailerWatcherSilencesAGoneTrainAndRestartsWhenBothAreGone()
+    [Theory]
+    [InlineData(0)]
+    [InlineData(1)]
+    public void CarTrailerWatcherSilencesAGoneTrainAndRestartsWhenBothAreGone(int first)
     {
         GameObject a = Make("CarObject"), b = Make("CarObject_b");
-        GameObject[] trainA = { Make("car_a", a), Make("Trailer", a) }, trainB = { Make("car_b", b), Make("Trailerb1", b) };
+        GameObject[] cars = { Make("car_a", a), Make("car_b", b) }, trailers = { Make("Trailer", a), Make("Trailerb1", b) };
         CarTrailerWatcher watcher = Make("Watcher").AddComponent<CarTrailerWatcher>();
-        (watcher.techno, watcher.techno1) = (Sound("techno", true), Sound("techno1", true));
+        GameObject[] sounds = { watcher.techno = Sound("techno", true), watcher.techno1 = Sound("techno1", true) };
         Engine.Frame();
-        UnityEngine.Object.Destroy(trainA[1]);
-        UnityEngine.Object.Destroy(trainB[1]);
+        UnityEngine.Object.Destroy(trailers[0]);
+        UnityEngine.Object.Destroy(trailers[1]);
         Engine.Frame();
-        Assert.True(watcher.techno.audio.enabled && watcher.techno1.audio.enabled);
+        Assert.True(sounds[0].audio.enabled && sounds[1].audio.enabled);
         Assert.Null(Application.loadedLevelName);
-        UnityEngine.Object.Destroy(trainB[0]);
+        UnityEngine.Object.Destroy(cars[first]);
         Engine.Frame();
-        Assert.True(watcher.techno.audio.enabled);
-        Assert.False(watcher.techno1.audio.enabled);
+        Assert.False(sounds[first].audio.enabled);
+        Assert.True(sounds[1 - first].audio.enabled);
         Assert.Null(Application.loadedLevelName);
-        UnityEngine.Object.Destroy(trainA[0]);
+        UnityEngine.Object.Destroy(cars[1 - first]);
         Engine.Frame();
-        Assert.False(watcher.techno.audio.enabled);
+        Assert.False(sounds[1 - first].audio.enabled);
         Assert.Equal("MultiTrain1", Application.loadedLevelName);
     }
 }
