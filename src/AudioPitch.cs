@@ -17,7 +17,7 @@ using UnityEngine;
 	
 	// Update is called once per frame
 	public void Update () {
-		audio.pitch = Mathf.Lerp(minimum, maximum, Time.deltaTime);
+		audio.pitch = Mathf.MoveTowards(audio.pitch, maximum, (maximum - minimum) * Time.deltaTime / accelerationTime);
 	}
 
 	public void Main () {

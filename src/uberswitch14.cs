@@ -464,8 +464,8 @@ public class uberswitch14 : MonoBehaviour {
 		else if (director == false && director1 ==t && warning9 == false) {
 			switch9.SetActiveRecursively (true);
 			switch9b.SetActiveRecursively (false);
-			switch9x.SetActiveRecursively (true);
-			switch9xa.SetActiveRecursively (false);
+			switch9x.SetActiveRecursively (false);
+			switch9xa.SetActiveRecursively (true);
 		}
 	}
 	

@@ -133,16 +133,19 @@ public class EffectsTests : Host
     {
         GameObject engine = Sound("engine", true);
         AudioPitch pitch = engine.AddComponent<AudioPitch>();
+        pitch.startingPitch = 1;
         BeaconAnimation beacon = Make("beacon").AddComponent<BeaconAnimation>();
         beacon.gameObject.AddComponent<Renderer>().material = new Material();
         aimer aim = Make("aimer").AddComponent<aimer>();
         aim.target = Make("target").transform;
         aim.target.position = new Vector3(3, 4, 0);
         Run(0.5f, 0.05f);
-        Assert.Equal(0.8f + 0.9f * 0.05f, engine.audio.pitch, 4);
+        Assert.Equal(1 + 0.9f * 0.5f / 15, engine.audio.pitch, 4);
         Assert.Equal((0.25f, 5f), (beacon.renderer.material.mainTextureOffset.x, beacon.renderer.material.mainTextureOffset.y), new Near());
         Vector3 ahead = aim.transform.TransformPoint(new Vector3(0, 0, 5));
         Assert.Equal((3f, 4f), (ahead.x, ahead.y), new Near());
+        Run(15, 0.05f);
+        Assert.Equal(1.7f, engine.audio.pitch);
     }
 
     [Fact]

@@ -55,6 +55,18 @@ public class SwitchTests : Host
     }
 
     [Fact]
+    public void Uberswitch14ShowsSwitch9sIndicatorWithItsTrack()
+    {
+        var master = (uberswitch14)Rig(typeof(uberswitch14));
+        for (int press = 0; press < 4; press++)
+        {
+            Press(master);
+            bool track = GameObject.Find("switch9") != null;
+            Assert.True(GameObject.Find("switch9xa") != null == track && GameObject.Find("switch9x") != null != track);
+        }
+    }
+
+    [Fact]
     public void Uberswitch6SwapsItsTrackSets()
     {
         var master = (uberswitch6)Rig(typeof(uberswitch6));
