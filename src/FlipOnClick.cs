@@ -1,6 +1,6 @@
 /*
- * Flips this object horizontally while the pointer is over its collider and briefly enables a pop
- * sound. Update raycasts from the main camera through the pointer each frame. A hit starts
+ * Flips this object horizontally when it is clicked and briefly enables a pop sound. Update
+ * raycasts from the main camera through the pointer in the frame of a click. A hit starts
  * ToggleScale, which alternates localScale.x between -1 and 1 using director as its state, and
  * popper, which turns the pop AudioSource on for one second.
  */
@@ -16,9 +16,8 @@ public class FlipOnClick : UnityEngine.MonoBehaviour
     public virtual void  Update (){
         var ray = UnityEngine.Camera.main.ScreenPointToRay(UnityEngine.Input.mousePosition);
         UnityEngine.RaycastHit hit = new UnityEngine.RaycastHit();
-        // Tests only this object's collider, up to 300 units away; there is no button check, so
-        // every frame the ray hits starts both coroutines again.
-        if (GetComponent<UnityEngine.Collider>().Raycast(ray, out hit, 300))
+        // Tests only this object's collider, up to 300 units away, once per press of the button.
+        if (UnityEngine.Input.GetMouseButtonDown(0) && GetComponent<UnityEngine.Collider>().Raycast(ray, out hit, 300))
         {
             UnityEngine.Debug.DrawLine(ray.origin, hit.point);
             StartCoroutine(ToggleScale());

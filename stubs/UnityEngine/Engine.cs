@@ -51,6 +51,8 @@ namespace UnityEngine
             frame++;
             Time.deltaTime = deltaTime;
             Time.time += deltaTime;
+            Input.pressed = click != null;
+            if (click is Vector2 at) Input.mousePosition = new Vector3(at.x, Screen.height - at.y, 0);
             foreach (MonoBehaviour b in Live().Where(b => !b.awoken))
             {
                 b.awoken = true;

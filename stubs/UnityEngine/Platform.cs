@@ -18,6 +18,10 @@ namespace UnityEngine
     {
         public static DeviceOrientation deviceOrientation;
         public static Vector3 mousePosition;
+        internal static bool pressed;
+
+        // True in the frame of a click; the pointer is then at the click's point.
+        public static bool GetMouseButtonDown(int button) => button == 0 && pressed;
     }
 
     public static class iPhoneSettings

@@ -326,21 +326,23 @@ public class SwitchTests : Host
     }
 
     [Fact]
-    public void FlipOnClickFlipsItsObjectWhenThePointerIsOverIt()
+    public void FlipOnClickFlipsItsObjectOnceForEachClickOnIt()
     {
         Camera camera = MainCamera();
         var flip = (FlipOnClick)Rig(typeof(FlipOnClick));
         flip.gameObject.AddComponent<Collider>();
         flip.transform.position = new Vector3(2, 1, 5);
-        Input.mousePosition = new Vector3(10, 10, 0);
-        Engine.Frame();
-        Assert.Equal(1, X(flip.gameObject));
-        Assert.False(flip.PopAudio.audio.enabled);
-        Input.mousePosition = camera.WorldToScreenPoint(flip.transform.position);
-        Engine.Frame();
+        Vector3 over = camera.WorldToScreenPoint(flip.transform.position);
+        Engine.Click(10, 10);
+        Assert.False(flip.director || flip.PopAudio.audio.enabled);
+        Input.mousePosition = over;
+        Run(0.1f);
+        Assert.False(flip.director || flip.PopAudio.audio.enabled);
+        Engine.Click(over.x, UnityEngine.Screen.height - over.y);
+        Run(0.1f);
         Assert.Equal(1, X(flip.gameObject));
         Assert.True(flip.director && flip.PopAudio.audio.enabled);
-        Engine.Frame();
+        Engine.Click(over.x, UnityEngine.Screen.height - over.y);
         Assert.Equal(-1, X(flip.gameObject));
     }
 
