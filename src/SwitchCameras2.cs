@@ -18,6 +18,7 @@ public class SwitchCameras2 : MonoBehaviour
 	{
 		camera1.enabled = true;
 		camera2.enabled = false;
+		CameraOn = true;
 	}
  
 	public void FixedUpdate() 

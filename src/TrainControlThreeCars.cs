@@ -82,8 +82,8 @@ virtual public void OnGUI() {
 	if (customButton_exit == null) {
 		customButton_exit = new UnityEngine.GUIStyle();
 	}
-	// Both halves draw the same slider and exit button. They differ in which start/stop style is
-	// shown and in whether GUI.skin is set.
+	// Both halves set GUI.skin and draw the same slider and exit button. They differ in which
+	// start/stop style is shown.
 	if (showGUI == b) {
 		UnityEngine.GUI.skin = prettify;
 		// Controls appear only on a strictly landscape or strictly portrait screen. If width
@@ -137,6 +137,7 @@ virtual public void OnGUI() {
 		}
 	}
 	else if (showGUI == false) {
+		UnityEngine.GUI.skin = prettify;
 		if (UnityEngine.Screen.width > UnityEngine.Screen.height) {
 			trainspeed = UnityEngine.GUI.VerticalScrollbar(new UnityEngine.Rect((UnityEngine.Screen.width - UnityEngine.Screen.width / 8), UnityEngine.Screen.height / ScrollbarYDivisor, UnityEngine.Screen.width / ScrollbarWidthDivisor, UnityEngine.Screen.height / ScrollbarHeightDivisor), trainspeed, 25, 50, -25, "verticalscrollbar");
 			prettify.verticalScrollbar.padding.left = UnityEngine.Screen.width / -200;

@@ -103,6 +103,7 @@ virtual public void OnGUI() {
 		}
 	}
 	else if (showGUI == false) {
+		UnityEngine.GUI.skin = prettify;
 		if (UnityEngine.Screen.width > UnityEngine.Screen.height) {
 			trainspeed = UnityEngine.GUI.VerticalScrollbar(new UnityEngine.Rect((UnityEngine.Screen.width - UnityEngine.Screen.width / 8), UnityEngine.Screen.height / ScrollbarYDivisor, UnityEngine.Screen.width / ScrollbarWidthDivisor, UnityEngine.Screen.height / ScrollbarHeightDivisor), trainspeed, 25, 50, -25, "verticalscrollbar");
 			prettify.verticalScrollbar.padding.left = UnityEngine.Screen.width / -200;

@@ -40,10 +40,10 @@ public class skin_fish_float_1 : UnityEngine.MonoBehaviour
             var relativePosition = cam.transform.InverseTransformPoint(transform.position);
             relativePosition.z = UnityEngine.Mathf.Max(relativePosition.z, 1.0f);
             screenPos = cam.WorldToScreenPoint(cam.transform.TransformPoint(relativePosition + offset));
-            // The limits are in pixels and account for the button's 180 by 100 size plus
-            // clampBorderSize; on a 1024 by 768 screen, x stays within 0.05 to 843.95 and y within
-            // 0.05 to 667.95.
-            screenPos = new UnityEngine.Vector3(UnityEngine.Mathf.Clamp(screenPos.x, clampBorderSize, (UnityEngine.Screen.width - (clampBorderSize + 180))), UnityEngine.Mathf.Clamp(screenPos.y, clampBorderSize, (UnityEngine.Screen.height - (clampBorderSize + 100))), screenPos.z);
+            // The limits are in pixels and account for the button's 180 by 100 size, drawn from 100
+            // px left of the point and 50 px above it, plus clampBorderSize; on a 1024 by 768
+            // screen, x stays within 100.05 to 943.95 and y within 50.05 to 717.95.
+            screenPos = new UnityEngine.Vector3(UnityEngine.Mathf.Clamp(screenPos.x, clampBorderSize + 100, (UnityEngine.Screen.width - (clampBorderSize + 80))), UnityEngine.Mathf.Clamp(screenPos.y, clampBorderSize + 50, (UnityEngine.Screen.height - (clampBorderSize + 50))), screenPos.z);
         }
         else
             screenPos = cam.WorldToScreenPoint(transform.position + offset);

@@ -357,17 +357,15 @@ public class SwitchTests : Host
         selector.camera2 = MainCamera("camera2", main);
         var button3 = (GUI_Button3)Rig(typeof(GUI_Button3));
         Engine.Frame();
-        Assert.True(selector.camera1.enabled && !selector.camera2.enabled);
-        Assert.Contains(GUI.drawn, c => c.style == button3.customButton2);
-        ClickOn(button3.customButton2);
-        Assert.Equal(1, X(button3.gameObject));
-
-        ClickOn(selector.customButton);
-        Assert.True(selector.CameraOn);
+        Assert.True(selector.camera1.enabled && !selector.camera2.enabled && selector.CameraOn);
         Assert.Contains(GUI.drawn, c => c.style == button3.customButton);
         ClickOn(selector.customButton);
         Assert.True(!selector.camera1.enabled && selector.camera2.enabled && !selector.CameraOn);
         Assert.Same(selector.camera2, Camera.main);
+        ClickOn(button3.customButton2);
+        Assert.Equal(1, X(button3.gameObject));
+        ClickOn(selector.customButton);
+        Assert.True(selector.camera1.enabled && !selector.camera2.enabled && selector.CameraOn);
 
         UnityEngine.Object.Destroy(button3.gameObject);
         Input.deviceOrientation = DeviceOrientation.Portrait;
