@@ -10,9 +10,8 @@ public class GateOpenTrigger21 : MonoBehaviour
 		{
 			
 			gate = GameObject.Find("/GameObject/MultiBridges8/switches/pCube21");
-			int y = 1;
 			Vector3 tmp = gate.transform.localScale;
-			tmp.x   = y;
+			tmp.x   = 1;
 			gate.transform.localScale = tmp;
 	}
 }

@@ -9,10 +9,8 @@ public class NegativeSwitchFull : MonoBehaviour
 	{
 		if(other.tag == "Finish")
 		{
-			
-			int y = -1;
 			Vector3 tmp = switcherneg.transform.localScale;
-			tmp.x   = y;
+			tmp.x   = -1;
 			switcherneg.transform.localScale = tmp;
 	}
 }

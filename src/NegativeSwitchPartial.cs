@@ -10,9 +10,8 @@ public class NegativeSwitchPartial : MonoBehaviour
 		if(other.tag == "Finish")
 		{
 			
-			float y = -0.907f;
 			Vector3 tmp = switcherneg.transform.localScale;
-			tmp.x   = y;
+			tmp.x   = -0.907f;
 			switcherneg.transform.localScale = tmp;
 	}
 }

@@ -10,15 +10,12 @@ public class PositiveGate15 : MonoBehaviour
 
     public virtual void OnTriggerEnter(Collider other)
     {
-        bool flag = other.tag == "Finish";
-        if (flag)
+        if (other.tag == "Finish")
         {
             this.gate = GameObject.Find("/GameObject/MultiBridges8/switches/pCube15");
-            int num = 1;
             Vector3 v = this.gate.transform.localScale;
-            float num2;
-            v.x = (num2 = (float)num);
-            Vector3 vector = this.gate.transform.localScale = v;
+            v.x = 1;
+            this.gate.transform.localScale = v;
         }
     }
 }

@@ -18,11 +18,10 @@ public class PositiveScaleSwitcher : MonoBehaviour
     {
         if (other.tag == "Finish")
         {
-            float num = 0.907f;
             // localScale returns a struct copy, so the edited vector must be assigned back or
             // nothing changes.
             Vector3 localScale = switcherpos.transform.localScale;
-            localScale.x = num;
+            localScale.x = 0.907f;
             switcherpos.transform.localScale = localScale;
         }
     }

@@ -9,10 +9,8 @@ public class PositiveSwitchFull : MonoBehaviour
 	{
 		if(other.tag == "Finish")
 		{
-			
-			int y = 1;
 			Vector3 tmp = switcherpos.transform.localScale;
-			tmp.x   = y;
+			tmp.x   = 1;
 			switcherpos.transform.localScale = tmp;
 	}
 }

@@ -16,29 +16,22 @@ public class alternator : MonoBehaviour
 
     public virtual void OnTriggerEnter(Collider other)
     {
-        bool flag = true;
         if (other.tag == "Finish")
         {
-            float num;
-            Vector3 localScale;
-            int num3;
-            Vector3 localScale2;
             // switcher records the side last set and can be preset in the inspector; preset to
             // true, the first entry sets -1.
             if (!switcher)
             {
-                num = 1f;
-                localScale = gate.transform.localScale;
-                localScale.x = num;
+                Vector3 localScale = gate.transform.localScale;
+                localScale.x = 1f;
                 gate.transform.localScale = localScale;
                 switcher = true;
             }
-            else if (switcher == flag)
+            else if (switcher)
             {
-                num3 = -1;
-                localScale2 = gate.transform.localScale;
-                localScale2.x = num3;
-                gate.transform.localScale = localScale2;
+                Vector3 localScale = gate.transform.localScale;
+                localScale.x = -1;
+                gate.transform.localScale = localScale;
                 switcher = false;
             }
         }

@@ -16,25 +16,17 @@ public class deactivator : MonoBehaviour
 
     public virtual void OnTriggerEnter(Collider other)
     {
-        GameObject[] gameObjects;
-        GameObject[] gameObjects2;
         if (other.tag == "Finish")
         {
-            int num = 0;
-            gameObjects = gates_activate;
-            int num2;
-            for (num2 = gameObjects.Length; num < num2; num++)
+            for (int i = 0; i < gates_activate.Length; i++)
             {
-                gameObjects[num].SetActiveRecursively(true);
+                gates_activate[i].SetActiveRecursively(true);
             }
             // Deactivation runs second, so an object listed in both arrays ends inactive; both
             // arrays must be assigned, and an empty one does nothing.
-            int num3 = 0;
-            gameObjects2 = gates_deactivate;
-            int num4;
-            for (num4 = gameObjects2.Length; num3 < num4; num3++)
+            for (int i = 0; i < gates_deactivate.Length; i++)
             {
-                gameObjects2[num3].SetActiveRecursively(false);
+                gates_deactivate[i].SetActiveRecursively(false);
             }
         }
     }

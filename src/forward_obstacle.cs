@@ -12,23 +12,19 @@ public class forward_obstacle : MonoBehaviour
 
     public virtual void FixedUpdate()
     {
-        bool flag = Input.deviceOrientation == DeviceOrientation.LandscapeLeft && iPhoneSettings.screenOrientation != iPhoneScreenOrientation.LandscapeLeft;
-        if (flag)
+        if (Input.deviceOrientation == DeviceOrientation.LandscapeLeft && iPhoneSettings.screenOrientation != iPhoneScreenOrientation.LandscapeLeft)
         {
             iPhoneSettings.screenOrientation = iPhoneScreenOrientation.LandscapeLeft;
         }
-        bool flag2 = Input.deviceOrientation == DeviceOrientation.LandscapeRight && iPhoneSettings.screenOrientation != iPhoneScreenOrientation.LandscapeRight;
-        if (flag2)
+        if (Input.deviceOrientation == DeviceOrientation.LandscapeRight && iPhoneSettings.screenOrientation != iPhoneScreenOrientation.LandscapeRight)
         {
             iPhoneSettings.screenOrientation = iPhoneScreenOrientation.LandscapeRight;
         }
-        bool flag3 = Input.deviceOrientation == DeviceOrientation.Portrait && iPhoneSettings.screenOrientation != iPhoneScreenOrientation.Portrait;
-        if (flag3)
+        if (Input.deviceOrientation == DeviceOrientation.Portrait && iPhoneSettings.screenOrientation != iPhoneScreenOrientation.Portrait)
         {
             iPhoneSettings.screenOrientation = iPhoneScreenOrientation.Portrait;
         }
-        bool flag4 = Input.deviceOrientation == DeviceOrientation.PortraitUpsideDown && iPhoneSettings.screenOrientation != iPhoneScreenOrientation.PortraitUpsideDown;
-        if (flag4)
+        if (Input.deviceOrientation == DeviceOrientation.PortraitUpsideDown && iPhoneSettings.screenOrientation != iPhoneScreenOrientation.PortraitUpsideDown)
         {
             iPhoneSettings.screenOrientation = iPhoneScreenOrientation.PortraitUpsideDown;
         }
@@ -36,18 +32,15 @@ public class forward_obstacle : MonoBehaviour
 
     public virtual void Update()
     {
-        bool flag = this.Car != null;
-        if (flag)
+        if (this.Car != null)
         {
             this.Car.transform.Translate(0f, 0f, Time.deltaTime * 18f);
         }
-        bool flag2 = this.Trailerb != null;
-        if (flag2)
+        if (this.Trailerb != null)
         {
             this.Trailerb.transform.Translate(0f, 0f, Time.deltaTime * 18f);
         }
-        bool flag3 = this.Trailerb2 != null;
-        if (flag3)
+        if (this.Trailerb2 != null)
         {
             this.Trailerb2.transform.Translate(0f, 0f, Time.deltaTime * 18f);
         }

@@ -19,9 +19,8 @@ public class neg6_1 : MonoBehaviour
             // Looked up by absolute path on every entry, so this exact path must exist in the
             // scene.
             gate = GameObject.Find("/GameObject/MultiBridges6/group46/holder11");
-            float num = -1f;
             Vector3 localScale = gate.transform.localScale;
-            localScale.x = num;
+            localScale.x = -1f;
             gate.transform.localScale = localScale;
         }
     }

@@ -18,9 +18,8 @@ public class pos6_4 : MonoBehaviour
         {
             // The colon is part of the object's name, and this full path must exist in the scene.
             gate = GameObject.Find("/GameObject/MultiBridges6/group67/rail_y_diverter:holder1");
-            float num = 1f;
             Vector3 localScale = gate.transform.localScale;
-            localScale.x = num;
+            localScale.x = 1f;
             gate.transform.localScale = localScale;
         }
     }

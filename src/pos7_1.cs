@@ -16,9 +16,8 @@ public class pos7_1 : MonoBehaviour
     {
         if (other.tag == "Finish")
         {
-            float num = 1f;
             Vector3 localScale = gate.transform.localScale;
-            localScale.x = num;
+            localScale.x = 1f;
             gate.transform.localScale = localScale;
         }
     }

@@ -20,9 +20,8 @@ public class pos__spiral : MonoBehaviour
     {
         if (other.tag == "Finish")
         {
-            float num = xvalue;
             Vector3 localScale = switcherpos.transform.localScale;
-            localScale.x = num;
+            localScale.x = xvalue;
             switcherpos.transform.localScale = localScale;
         }
     }

@@ -16,9 +16,8 @@ public class shift_pos : MonoBehaviour
     {
         if (other.tag == "Finish")
         {
-            float num = 0.907f;
             Vector3 localScale = gate.transform.localScale;
-            localScale.x = num;
+            localScale.x = 0.907f;
             gate.transform.localScale = localScale;
         }
     }
