@@ -158,15 +158,13 @@ public class uberswitch12 : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        bool flag = true;
         int width = Screen.width;
         int height = Screen.height;
         if (width > height)
         {
-            flag = director;
-            if (flag == true && director1 == true)
+            if (director && director1 == true)
             {
-                if (GUI.Button(new Rect((float)Screen.width / 1.087f - (float)Screen.width / 1.15f, (float)Screen.height / 2.58f, Screen.width / 8, Screen.width / 8), string.Empty, switcheron))
+                if (GUI.Button(new Rect(Screen.width / 1.087f - Screen.width / 1.15f, Screen.height / 2.58f, Screen.width / 8, Screen.width / 8), string.Empty, switcheron))
                 {
                     StartCoroutine(test1());
                     StartCoroutine(test2());
@@ -205,7 +203,7 @@ public class uberswitch12 : MonoBehaviour
             }
             else if (!director && director1 == true)
             {
-                if (GUI.Button(new Rect((float)Screen.width / 1.087f - (float)Screen.width / 1.15f, (float)Screen.height / 2.58f, Screen.width / 8, Screen.width / 8), string.Empty, switcheroff))
+                if (GUI.Button(new Rect(Screen.width / 1.087f - Screen.width / 1.15f, Screen.height / 2.58f, Screen.width / 8, Screen.width / 8), string.Empty, switcheroff))
                 {
                     StartCoroutine(test1());
                     StartCoroutine(test2());
@@ -245,10 +243,9 @@ public class uberswitch12 : MonoBehaviour
             }
             else
             {
-                flag = director;
-                if (flag == true && !director1)
+                if (director && !director1)
                 {
-                    if (GUI.Button(new Rect((float)Screen.width / 1.087f - (float)Screen.width / 1.15f, (float)Screen.height / 2.58f, Screen.width / 8, Screen.width / 8), string.Empty, switcheroff))
+                    if (GUI.Button(new Rect(Screen.width / 1.087f - Screen.width / 1.15f, Screen.height / 2.58f, Screen.width / 8, Screen.width / 8), string.Empty, switcheroff))
                     {
                         StartCoroutine(test1());
                         StartCoroutine(test2());
@@ -285,7 +282,7 @@ public class uberswitch12 : MonoBehaviour
                         director = false;
                     }
                 }
-                else if (!director && !director1 && GUI.Button(new Rect((float)Screen.width / 1.087f - (float)Screen.width / 1.15f, (float)Screen.height / 2.58f, Screen.width / 8, Screen.width / 8), string.Empty, switcheroff))
+                else if (!director && !director1 && GUI.Button(new Rect(Screen.width / 1.087f - Screen.width / 1.15f, Screen.height / 2.58f, Screen.width / 8, Screen.width / 8), string.Empty, switcheroff))
                 {
                     StartCoroutine(test1());
                     StartCoroutine(test2());
@@ -326,14 +323,11 @@ public class uberswitch12 : MonoBehaviour
         }
         else
         {
-            height = Screen.width;
-            width = Screen.height;
-            if (height < width)
+            if (width < height)
             {
-                flag = director;
-                if (flag == true && director1 == true)
+                if (director && director1 == true)
                 {
-                    if (GUI.Button(new Rect((float)Screen.width / 1.087f - (float)Screen.width / 1.15f, (float)Screen.height / 2.58f, Screen.width / 6, Screen.width / 6), string.Empty, switcheron))
+                    if (GUI.Button(new Rect(Screen.width / 1.087f - Screen.width / 1.15f, Screen.height / 2.58f, Screen.width / 6, Screen.width / 6), string.Empty, switcheron))
                     {
                         StartCoroutine(test1());
                         StartCoroutine(test2());
@@ -372,7 +366,7 @@ public class uberswitch12 : MonoBehaviour
                 }
                 else if (!director && director1 == true)
                 {
-                    if (GUI.Button(new Rect((float)Screen.width / 1.087f - (float)Screen.width / 1.15f, (float)Screen.height / 2.58f, Screen.width / 6, Screen.width / 6), string.Empty, switcheroff))
+                    if (GUI.Button(new Rect(Screen.width / 1.087f - Screen.width / 1.15f, Screen.height / 2.58f, Screen.width / 6, Screen.width / 6), string.Empty, switcheroff))
                     {
                         StartCoroutine(test1());
                         StartCoroutine(test2());
@@ -412,10 +406,9 @@ public class uberswitch12 : MonoBehaviour
                 }
                 else
                 {
-                    flag = director;
-                    if (flag == true && !director1)
+                    if (director && !director1)
                     {
-                        if (GUI.Button(new Rect((float)Screen.width / 1.087f - (float)Screen.width / 1.15f, (float)Screen.height / 2.58f, Screen.width / 6, Screen.width / 6), string.Empty, switcheroff))
+                        if (GUI.Button(new Rect(Screen.width / 1.087f - Screen.width / 1.15f, Screen.height / 2.58f, Screen.width / 6, Screen.width / 6), string.Empty, switcheroff))
                         {
                             StartCoroutine(test1());
                             StartCoroutine(test2());
@@ -452,7 +445,7 @@ public class uberswitch12 : MonoBehaviour
                             director = false;
                         }
                     }
-                    else if (!director && !director1 && GUI.Button(new Rect((float)Screen.width / 1.087f - (float)Screen.width / 1.15f, (float)Screen.height / 2.58f, Screen.width / 6, Screen.width / 6), string.Empty, switcheroff))
+                    else if (!director && !director1 && GUI.Button(new Rect(Screen.width / 1.087f - Screen.width / 1.15f, Screen.height / 2.58f, Screen.width / 6, Screen.width / 6), string.Empty, switcheroff))
                     {
                         StartCoroutine(test1());
                         StartCoroutine(test2());
@@ -496,878 +489,558 @@ public class uberswitch12 : MonoBehaviour
 
     public virtual System.Collections.IEnumerator test1()
     {
-        bool flag = true;
-        if (director == flag && warning1 == false)
+        if (director && warning1 == false)
         {
-            int num;
-            int num2 = num = -1;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch1.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch1.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch1.transform.localScale;
+            scale.x = -1;
+            switch1.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning1 == false)
         {
-            int num4;
-            int num5 = num4 = 1;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch1.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch1.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch1.transform.localScale;
+            scale.x = 1;
+            switch1.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test2()
     {
-        bool flag = true;
-        if (director == flag && warning2 == false)
+        if (director && warning2 == false)
         {
-            float num;
-            float num2 = num = -0.9355391f;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch2.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch2.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch2.transform.localScale;
+            scale.x = -0.9355391f;
+            switch2.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning2 == false)
         {
-            float num4;
-            float num5 = num4 = 0.9355391f;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch2.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch2.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch2.transform.localScale;
+            scale.x = 0.9355391f;
+            switch2.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test3()
     {
-        bool flag = true;
-        if (director == flag && warning3 == false)
+        if (director && warning3 == false)
         {
-            float num;
-            float num2 = num = 0.8705022f;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch3.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch3.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch3.transform.localScale;
+            scale.x = 0.8705022f;
+            switch3.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning3 == false)
         {
-            float num4;
-            float num5 = num4 = -0.8705022f;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch3.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch3.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch3.transform.localScale;
+            scale.x = -0.8705022f;
+            switch3.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test4()
     {
-        bool flag = true;
-        if (director == flag && warning4 == false)
+        if (director && warning4 == false)
         {
-            float num;
-            float num2 = num = 0.8083489f;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch4.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch4.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch4.transform.localScale;
+            scale.x = 0.8083489f;
+            switch4.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning4 == false)
         {
-            float num4;
-            float num5 = num4 = -0.8083489f;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch4.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch4.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch4.transform.localScale;
+            scale.x = -0.8083489f;
+            switch4.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test5()
     {
-        bool flag = true;
-        if (director == flag && warning5 == false)
+        if (director && warning5 == false)
         {
-            float num;
-            float num2 = num = 0.7423106f;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch5.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch5.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch5.transform.localScale;
+            scale.x = 0.7423106f;
+            switch5.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning5 == false)
         {
-            float num4;
-            float num5 = num4 = -0.7423106f;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch5.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch5.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch5.transform.localScale;
+            scale.x = -0.7423106f;
+            switch5.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test6()
     {
-        bool flag = true;
-        if (director == flag && warning6 == false)
+        if (director && warning6 == false)
         {
-            float num;
-            float num2 = num = -0.6789874f;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch6.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch6.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch6.transform.localScale;
+            scale.x = -0.6789874f;
+            switch6.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning6 == false)
         {
-            float num4;
-            float num5 = num4 = 0.6789874f;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch6.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch6.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch6.transform.localScale;
+            scale.x = 0.6789874f;
+            switch6.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test7()
     {
-        bool flag = true;
-        if (director == flag && warning7 == false)
+        if (director && warning7 == false)
         {
-            float num;
-            float num2 = num = -0.6164776f;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch7.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch7.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch7.transform.localScale;
+            scale.x = -0.6164776f;
+            switch7.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning7 == false)
         {
-            float num4;
-            float num5 = num4 = 0.6164776f;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch7.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch7.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch7.transform.localScale;
+            scale.x = 0.6164776f;
+            switch7.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test8()
     {
-        bool flag = true;
-        if (director == flag && warning8 == false)
+        if (director && warning8 == false)
         {
-            float num;
-            float num2 = num = -0.5423991f;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch8.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch8.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch8.transform.localScale;
+            scale.x = -0.5423991f;
+            switch8.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning8 == false)
         {
-            float num4;
-            float num5 = num4 = 0.5423991f;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch8.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch8.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch8.transform.localScale;
+            scale.x = 0.5423991f;
+            switch8.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test9()
     {
-        bool flag = true;
-        if (director == flag && warning9 == false)
+        if (director && warning9 == false)
         {
-            float num;
-            float num2 = num = -0.6643003f;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch9.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch9.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch9.transform.localScale;
+            scale.x = -0.6643003f;
+            switch9.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning9 == false)
         {
-            float num4;
-            float num5 = num4 = 0.6643003f;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch9.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch9.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch9.transform.localScale;
+            scale.x = 0.6643003f;
+            switch9.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test10()
     {
-        bool flag = true;
-        if (director == flag && warning10 == false)
+        if (director && warning10 == false)
         {
-            float num;
-            float num2 = num = 0.569945f;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch10.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch10.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch10.transform.localScale;
+            scale.x = 0.569945f;
+            switch10.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning10 == false)
         {
-            float num4;
-            float num5 = num4 = -0.569945f;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch10.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch10.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch10.transform.localScale;
+            scale.x = -0.569945f;
+            switch10.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test11()
     {
-        bool flag = true;
-        if (director == flag && warning11 == false)
+        if (director && warning11 == false)
         {
-            float num;
-            float num2 = num = 0.4827721f;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch11.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch11.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch11.transform.localScale;
+            scale.x = 0.4827721f;
+            switch11.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning11 == false)
         {
-            float num4;
-            float num5 = num4 = -0.4827721f;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch11.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch11.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch11.transform.localScale;
+            scale.x = -0.4827721f;
+            switch11.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test12()
     {
-        bool flag = true;
-        if (director == flag && warning12 == false)
+        if (director && warning12 == false)
         {
-            float num;
-            float num2 = num = -0.5264129f;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch12.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch12.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch12.transform.localScale;
+            scale.x = -0.5264129f;
+            switch12.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning12 == false)
         {
-            float num4;
-            float num5 = num4 = 0.5264129f;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch12.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch12.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch12.transform.localScale;
+            scale.x = 0.5264129f;
+            switch12.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test13()
     {
-        bool flag = true;
-        if (director == flag && warning13 == false)
+        if (director && warning13 == false)
         {
-            int num;
-            int num2 = num = -1;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch13.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch13.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch13.transform.localScale;
+            scale.x = -1;
+            switch13.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning13 == false)
         {
-            int num4;
-            int num5 = num4 = 1;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch13.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch13.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch13.transform.localScale;
+            scale.x = 1;
+            switch13.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test14()
     {
-        bool flag = true;
-        if (director == flag && warning14 == false)
+        if (director && warning14 == false)
         {
-            float num;
-            float num2 = num = -0.9355391f;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch14.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch14.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch14.transform.localScale;
+            scale.x = -0.9355391f;
+            switch14.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning14 == false)
         {
-            float num4;
-            float num5 = num4 = 0.9355391f;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch14.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch14.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch14.transform.localScale;
+            scale.x = 0.9355391f;
+            switch14.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test15()
     {
-        bool flag = true;
-        if (director == flag && warning15 == false)
+        if (director && warning15 == false)
         {
-            float num;
-            float num2 = num = -0.9355391f;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch15.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch15.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch15.transform.localScale;
+            scale.x = -0.9355391f;
+            switch15.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning15 == false)
         {
-            float num4;
-            float num5 = num4 = 0.9355391f;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch15.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch15.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch15.transform.localScale;
+            scale.x = 0.9355391f;
+            switch15.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test16()
     {
-        bool flag = true;
-        if (director == flag && warning16 == false)
+        if (director && warning16 == false)
         {
-            float num;
-            float num2 = num = -0.8083489f;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch16.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch16.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch16.transform.localScale;
+            scale.x = -0.8083489f;
+            switch16.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning16 == false)
         {
-            float num4;
-            float num5 = num4 = 0.8083489f;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch16.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch16.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch16.transform.localScale;
+            scale.x = 0.8083489f;
+            switch16.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test17()
     {
-        bool flag = true;
-        if (director == flag && warning17 == false)
+        if (director && warning17 == false)
         {
-            float num;
-            float num2 = num = 0.6789874f;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch17.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch17.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch17.transform.localScale;
+            scale.x = 0.6789874f;
+            switch17.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning17 == false)
         {
-            float num4;
-            float num5 = num4 = -0.6789874f;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch17.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch17.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch17.transform.localScale;
+            scale.x = -0.6789874f;
+            switch17.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test18()
     {
-        bool flag = true;
-        if (director == flag && warning18 == false)
+        if (director && warning18 == false)
         {
-            float num;
-            float num2 = num = -0.6164776f;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch18.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch18.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch18.transform.localScale;
+            scale.x = -0.6164776f;
+            switch18.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning18 == false)
         {
-            float num4;
-            float num5 = num4 = 0.6164776f;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch18.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch18.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch18.transform.localScale;
+            scale.x = 0.6164776f;
+            switch18.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test19()
     {
-        bool flag = true;
-        if (director == flag && warning19 == false)
+        if (director && warning19 == false)
         {
-            float num;
-            float num2 = num = 0.4827721f;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch19.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch19.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch19.transform.localScale;
+            scale.x = 0.4827721f;
+            switch19.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning19 == false)
         {
-            float num4;
-            float num5 = num4 = -0.4827721f;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch19.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch19.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch19.transform.localScale;
+            scale.x = -0.4827721f;
+            switch19.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test20()
     {
-        bool flag = true;
-        if (director == flag && warning20 == false)
+        if (director && warning20 == false)
         {
-            int num;
-            int num2 = num = -1;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch20.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch20.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch20.transform.localScale;
+            scale.x = -1;
+            switch20.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning20 == false)
         {
-            int num4;
-            int num5 = num4 = 1;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch20.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch20.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch20.transform.localScale;
+            scale.x = 1;
+            switch20.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test21()
     {
-        bool flag = true;
-        if (director == flag && warning21 == false)
+        if (director && warning21 == false)
         {
-            int num;
-            int num2 = num = -1;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch21.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch21.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch21.transform.localScale;
+            scale.x = -1;
+            switch21.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning21 == false)
         {
-            int num4;
-            int num5 = num4 = 1;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch21.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch21.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch21.transform.localScale;
+            scale.x = 1;
+            switch21.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test22()
     {
-        bool flag = true;
-        if (director == flag && warning22 == false)
+        if (director && warning22 == false)
         {
-            float num;
-            float num2 = num = -0.8705022f;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch22.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch22.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch22.transform.localScale;
+            scale.x = -0.8705022f;
+            switch22.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning22 == false)
         {
-            float num4;
-            float num5 = num4 = 0.8705022f;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch22.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch22.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch22.transform.localScale;
+            scale.x = 0.8705022f;
+            switch22.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test23()
     {
-        bool flag = true;
-        if (director == flag && warning23 == false)
+        if (director && warning23 == false)
         {
-            float num;
-            float num2 = num = -0.8083489f;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch23.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch23.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch23.transform.localScale;
+            scale.x = -0.8083489f;
+            switch23.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning23 == false)
         {
-            float num4;
-            float num5 = num4 = 0.8083489f;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch23.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch23.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch23.transform.localScale;
+            scale.x = 0.8083489f;
+            switch23.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test24()
     {
-        bool flag = true;
-        if (director == flag && warning24 == false)
+        if (director && warning24 == false)
         {
-            float num;
-            float num2 = num = 0.7423106f;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch24.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch24.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch24.transform.localScale;
+            scale.x = 0.7423106f;
+            switch24.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning24 == false)
         {
-            float num4;
-            float num5 = num4 = -0.7423106f;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch24.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch24.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch24.transform.localScale;
+            scale.x = -0.7423106f;
+            switch24.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test25()
     {
-        bool flag = true;
-        if (director == flag && warning25 == false)
+        if (director && warning25 == false)
         {
-            float num;
-            float num2 = num = -0.7423106f;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch25.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch25.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch25.transform.localScale;
+            scale.x = -0.7423106f;
+            switch25.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning25 == false)
         {
-            float num4;
-            float num5 = num4 = 0.7423106f;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch25.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch25.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch25.transform.localScale;
+            scale.x = 0.7423106f;
+            switch25.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test26()
     {
-        bool flag = true;
-        if (director == flag && warning26 == false)
+        if (director && warning26 == false)
         {
-            float num;
-            float num2 = num = -0.6789874f;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch26.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch26.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch26.transform.localScale;
+            scale.x = -0.6789874f;
+            switch26.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning26 == false)
         {
-            float num4;
-            float num5 = num4 = 0.6789874f;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch26.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch26.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch26.transform.localScale;
+            scale.x = 0.6789874f;
+            switch26.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test27()
     {
-        bool flag = true;
-        if (director == flag && warning27 == false)
+        if (director && warning27 == false)
         {
-            int num;
-            int num2 = num = 1;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch27.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch27.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch27.transform.localScale;
+            scale.x = 1;
+            switch27.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning27 == false)
         {
-            int num4;
-            int num5 = num4 = -1;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch27.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch27.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch27.transform.localScale;
+            scale.x = -1;
+            switch27.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test28()
     {
-        bool flag = true;
-        if (director == flag && warning28 == false)
+        if (director && warning28 == false)
         {
-            int num;
-            int num2 = num = -1;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch28.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch28.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch28.transform.localScale;
+            scale.x = -1;
+            switch28.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning28 == false)
         {
-            int num4;
-            int num5 = num4 = 1;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch28.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch28.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch28.transform.localScale;
+            scale.x = 1;
+            switch28.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual System.Collections.IEnumerator test29()
     {
-        bool flag = true;
-        if (director == flag && warning29 == false)
+        if (director && warning29 == false)
         {
-            int num;
-            int num2 = num = 1;
-            Vector3 vector;
-            Vector3 vector2 = vector = switch29.transform.localScale;
-            float num3;
-            vector2.x = num3 = num2;
-            Vector3 vector3;
-            switch29.transform.localScale = vector3 = vector2;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch29.transform.localScale;
+            scale.x = 1;
+            switch29.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         else if (!director && warning29 == false)
         {
-            int num4;
-            int num5 = num4 = -1;
-            Vector3 vector4;
-            Vector3 vector5 = vector4 = switch29.transform.localScale;
-            float num6;
-            vector5.x = num6 = num5;
-            Vector3 vector6;
-            switch29.transform.localScale = vector6 = vector5;
-            yield return new WaitForSeconds((float)1);
+            Vector3 scale = switch29.transform.localScale;
+            scale.x = -1;
+            switch29.transform.localScale = scale;
+            yield return new WaitForSeconds(1);
         }
         yield break;
     }
 
     public virtual void test30()
     {
-        bool flag = director;
-        if (flag == true && warning30 == false)
+        if (director && warning30 == false)
         {
             switch30a.SetActiveRecursively(true);
             switch30b.SetActiveRecursively(false);
@@ -1381,8 +1054,7 @@ public class uberswitch12 : MonoBehaviour
 
     public virtual void test31()
     {
-        bool flag = director;
-        if (flag == true && director1 == true && warning31 == false)
+        if (director && director1 == true && warning31 == false)
         {
             switch31a.SetActiveRecursively(true);
             switch31b.SetActiveRecursively(true);
@@ -1393,8 +1065,7 @@ public class uberswitch12 : MonoBehaviour
             switch31g.SetActiveRecursively(false);
             return;
         }
-        flag = director;
-        if (!flag && director1 == true && warning31 == false)
+        if (!director && director1 == true && warning31 == false)
         {
             switch31a.SetActiveRecursively(false);
             switch31b.SetActiveRecursively(false);
@@ -1405,8 +1076,7 @@ public class uberswitch12 : MonoBehaviour
             switch31g.SetActiveRecursively(false);
             return;
         }
-        flag = director;
-        if (flag == true && !director1 && warning31 == false)
+        if (director && !director1 && warning31 == false)
         {
             switch31a.SetActiveRecursively(true);
             switch31b.SetActiveRecursively(true);
@@ -1417,8 +1087,7 @@ public class uberswitch12 : MonoBehaviour
             switch31g.SetActiveRecursively(false);
             return;
         }
-        flag = director;
-        if (!flag && !director1 && warning31 == false)
+        if (!director && !director1 && warning31 == false)
         {
             switch31a.SetActiveRecursively(false);
             switch31b.SetActiveRecursively(false);
@@ -1433,7 +1102,7 @@ public class uberswitch12 : MonoBehaviour
     public virtual System.Collections.IEnumerator popper()
     {
         PopAudio.audio.enabled = true;
-        yield return new WaitForSeconds((float)1);
+        yield return new WaitForSeconds(1);
         PopAudio.audio.enabled = false;
         yield break;
     }
