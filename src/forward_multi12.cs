@@ -67,7 +67,7 @@ public class forward_multi12 : MonoBehaviour
       {
         if (Screen.width > Screen.height)
           {
-            trainspeed = (float) GUI.VerticalScrollbar(new Rect(Screen.width - Screen.width / 8, Screen.height / ScrollbarYDivisor, Screen.width / ScrollbarWidthDivisor, Screen.height / ScrollbarHeightDivisor), trainspeed, 25f, 50f, -25f, "verticalscrollbar");
+            trainspeed = GUI.VerticalScrollbar(new Rect(Screen.width - Screen.width / 8, Screen.height / ScrollbarYDivisor, Screen.width / ScrollbarWidthDivisor, Screen.height / ScrollbarHeightDivisor), trainspeed, 25f, 50f, -25f, "verticalscrollbar");
             prettify.verticalScrollbar.fixedWidth = Screen.width / 8;
             prettify.verticalScrollbar.padding.left = Screen.width / -200;
             prettify.verticalScrollbar.fixedHeight = Screen.height / 1.5f;
@@ -86,7 +86,7 @@ public class forward_multi12 : MonoBehaviour
           }
         else if (Screen.width < Screen.height)
           {
-            trainspeed = (float) GUI.VerticalScrollbar(new Rect(Screen.width - Screen.width / 6, Screen.height / ScrollbarYDivisor, Screen.width / ScrollbarWidthDivisor, Screen.height / ScrollbarHeightDivisor), trainspeed, 25f, 50f, -25f, "verticalscrollbar");
+            trainspeed = GUI.VerticalScrollbar(new Rect(Screen.width - Screen.width / 6, Screen.height / ScrollbarYDivisor, Screen.width / ScrollbarWidthDivisor, Screen.height / ScrollbarHeightDivisor), trainspeed, 25f, 50f, -25f, "verticalscrollbar");
             prettify.verticalScrollbar.padding.left = Screen.width / -24;
             prettify.verticalScrollbar.fixedWidth = Screen.width / 8;
             prettify.verticalScrollbar.fixedHeight = Screen.height / 1.5f;
@@ -108,7 +108,7 @@ public class forward_multi12 : MonoBehaviour
       {
         if (Screen.width > Screen.height)
           {
-            trainspeed = (float) GUI.VerticalScrollbar(new Rect(Screen.width - Screen.width / 8, Screen.height / ScrollbarYDivisor, Screen.width / ScrollbarWidthDivisor, Screen.height / ScrollbarHeightDivisor), trainspeed, 25f, 50f, -25f, "verticalscrollbar");
+            trainspeed = GUI.VerticalScrollbar(new Rect(Screen.width - Screen.width / 8, Screen.height / ScrollbarYDivisor, Screen.width / ScrollbarWidthDivisor, Screen.height / ScrollbarHeightDivisor), trainspeed, 25f, 50f, -25f, "verticalscrollbar");
             prettify.verticalScrollbar.padding.left = Screen.width / -200;
             prettify.verticalScrollbar.fixedWidth = Screen.width / 8;
             prettify.verticalScrollbar.fixedHeight = Screen.height / 1.5f;
@@ -127,7 +127,7 @@ public class forward_multi12 : MonoBehaviour
           }
         else if (Screen.width < Screen.height)
           {
-            trainspeed = (float) GUI.VerticalScrollbar(new Rect(Screen.width - Screen.width / 6, Screen.height / ScrollbarYDivisor, Screen.width / ScrollbarWidthDivisor, Screen.height / ScrollbarHeightDivisor), trainspeed, 25f, 50f, -25f, "verticalscrollbar");
+            trainspeed = GUI.VerticalScrollbar(new Rect(Screen.width - Screen.width / 6, Screen.height / ScrollbarYDivisor, Screen.width / ScrollbarWidthDivisor, Screen.height / ScrollbarHeightDivisor), trainspeed, 25f, 50f, -25f, "verticalscrollbar");
             prettify.verticalScrollbar.padding.left = Screen.width / -24;
             prettify.verticalScrollbar.fixedWidth = Screen.width / 8;
             prettify.verticalScrollbar.fixedHeight = Screen.height / 1.5f;
@@ -179,28 +179,28 @@ public class forward_multi12 : MonoBehaviour
       techno.audio.pitch = trainspeed * -0.1f;
     if (operate == trueValue && Locomotive != null)
       {
-        Locomotive.transform.Translate((float) 0, (float) 0, Time.deltaTime * trainspeed);
-        Wheel1.transform.Rotate(Time.deltaTime * trainspeed * 50, (float) 0, (float) 0);
-        Wheel2.transform.Rotate(Time.deltaTime * trainspeed * 50, (float) 0, (float) 0);
-        Wheel3.transform.Rotate(Time.deltaTime * trainspeed * 50, (float) 0, (float) 0);
+        Locomotive.transform.Translate(0, 0, Time.deltaTime * trainspeed);
+        Wheel1.transform.Rotate(Time.deltaTime * trainspeed * 50, 0, 0);
+        Wheel2.transform.Rotate(Time.deltaTime * trainspeed * 50, 0, 0);
+        Wheel3.transform.Rotate(Time.deltaTime * trainspeed * 50, 0, 0);
       }
     if (operate == trueValue && Trailer != null)
-      Trailer.transform.Translate((float) 0, (float) 0, Time.deltaTime * trainspeed);
+      Trailer.transform.Translate(0, 0, Time.deltaTime * trainspeed);
     if (operate == trueValue && Trailer2 != null)
-      Trailer2.transform.Translate((float) 0, (float) 0, Time.deltaTime * trainspeed);
+      Trailer2.transform.Translate(0, 0, Time.deltaTime * trainspeed);
     if (operate == trueValue && Trailer3 != null)
-      Trailer3.transform.Translate((float) 0, (float) 0, Time.deltaTime * trainspeed);
+      Trailer3.transform.Translate(0, 0, Time.deltaTime * trainspeed);
     if (operate == trueValue && Trailer4 != null)
-      Trailer4.transform.Translate((float) 0, (float) 0, Time.deltaTime * trainspeed);
+      Trailer4.transform.Translate(0, 0, Time.deltaTime * trainspeed);
     if (operate == trueValue && Trailer5 != null)
-      Trailer5.transform.Translate((float) 0, (float) 0, Time.deltaTime * trainspeed);
+      Trailer5.transform.Translate(0, 0, Time.deltaTime * trainspeed);
     if (SecondCar != null)
-      SecondCar.transform.Translate((float) 0, (float) 0, Time.deltaTime * 10);
+      SecondCar.transform.Translate(0, 0, Time.deltaTime * 10);
     if (Trailerb != null)
-      Trailerb.transform.Translate((float) 0, (float) 0, Time.deltaTime * 10);
+      Trailerb.transform.Translate(0, 0, Time.deltaTime * 10);
     if (ThirdCar != null)
-      ThirdCar.transform.Translate((float) 0, (float) 0, Time.deltaTime * 10);
+      ThirdCar.transform.Translate(0, 0, Time.deltaTime * 10);
     if (Trailerc != null)
-      Trailerc.transform.Translate((float) 0, (float) 0, Time.deltaTime * 10);
+      Trailerc.transform.Translate(0, 0, Time.deltaTime * 10);
   }
 }

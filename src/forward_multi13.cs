@@ -100,10 +100,10 @@ public class forward_multi13 : MonoBehaviour
 				trainspeed = GUI.VerticalScrollbar(new Rect(Screen.width - Screen.width / 8, Screen.height / ScrollbarTopDivisor, Screen.width / ScrollbarWidthDivisor, Screen.height / ScrollbarHeightDivisor), trainspeed, 25f, 50f, -25f, "verticalscrollbar");
 				prettify.verticalScrollbar.fixedWidth = Screen.width / 8;
 				prettify.verticalScrollbar.padding.left = Screen.width / -200;
-				prettify.verticalScrollbar.fixedHeight = (float)Screen.height / 1.5f;
+				prettify.verticalScrollbar.fixedHeight = Screen.height / 1.5f;
 				prettify.verticalScrollbarThumb.fixedWidth = Screen.width / 8;
 				prettify.verticalScrollbarThumb.fixedHeight = Screen.width / 16;
-				if (GUI.Button(new Rect((float)Screen.width / ButtonLeftDivisor - (float)Screen.width / ButtonLeftOffsetDivisor, (float)Screen.height / ButtonTopDivisor, Screen.width / 8, Screen.width / 8), string.Empty, customButton))
+				if (GUI.Button(new Rect(Screen.width / ButtonLeftDivisor - Screen.width / ButtonLeftOffsetDivisor, Screen.height / ButtonTopDivisor, Screen.width / 8, Screen.width / 8), string.Empty, customButton))
 				{
 					test();
 					showGUI = false;
@@ -119,10 +119,10 @@ public class forward_multi13 : MonoBehaviour
 				trainspeed = GUI.VerticalScrollbar(new Rect(Screen.width - Screen.width / 6, Screen.height / ScrollbarTopDivisor, Screen.width / ScrollbarWidthDivisor, Screen.height / ScrollbarHeightDivisor), trainspeed, 25f, 50f, -25f, "verticalscrollbar");
 				prettify.verticalScrollbar.padding.left = Screen.width / -24;
 				prettify.verticalScrollbar.fixedWidth = Screen.width / 8;
-				prettify.verticalScrollbar.fixedHeight = (float)Screen.height / 1.5f;
+				prettify.verticalScrollbar.fixedHeight = Screen.height / 1.5f;
 				prettify.verticalScrollbarThumb.fixedWidth = Screen.height / 8;
 				prettify.verticalScrollbarThumb.fixedHeight = Screen.height / 16;
-				if (GUI.Button(new Rect((float)Screen.width / ButtonLeftDivisor - (float)Screen.width / ButtonLeftOffsetDivisor, (float)Screen.height / ButtonTopDivisor, Screen.width / 6, Screen.width / 6), string.Empty, customButton))
+				if (GUI.Button(new Rect(Screen.width / ButtonLeftDivisor - Screen.width / ButtonLeftOffsetDivisor, Screen.height / ButtonTopDivisor, Screen.width / 6, Screen.width / 6), string.Empty, customButton))
 				{
 					test();
 					showGUI = false;
@@ -141,10 +141,10 @@ public class forward_multi13 : MonoBehaviour
 				trainspeed = GUI.VerticalScrollbar(new Rect(Screen.width - Screen.width / 8, Screen.height / ScrollbarTopDivisor, Screen.width / ScrollbarWidthDivisor, Screen.height / ScrollbarHeightDivisor), trainspeed, 25f, 50f, -25f, "verticalscrollbar");
 				prettify.verticalScrollbar.padding.left = Screen.width / -200;
 				prettify.verticalScrollbar.fixedWidth = Screen.width / 8;
-				prettify.verticalScrollbar.fixedHeight = (float)Screen.height / 1.5f;
+				prettify.verticalScrollbar.fixedHeight = Screen.height / 1.5f;
 				prettify.verticalScrollbarThumb.fixedWidth = Screen.width / 8;
 				prettify.verticalScrollbarThumb.fixedHeight = Screen.width / 16;
-				if (GUI.Button(new Rect((float)Screen.width / ButtonLeftDivisor - (float)Screen.width / ButtonLeftOffsetDivisor, (float)Screen.height / ButtonTopDivisor, Screen.width / 8, Screen.width / 8), string.Empty, customButton_stop))
+				if (GUI.Button(new Rect(Screen.width / ButtonLeftDivisor - Screen.width / ButtonLeftOffsetDivisor, Screen.height / ButtonTopDivisor, Screen.width / 8, Screen.width / 8), string.Empty, customButton_stop))
 				{
 					test();
 					showGUI = true;
@@ -160,10 +160,10 @@ public class forward_multi13 : MonoBehaviour
 				trainspeed = GUI.VerticalScrollbar(new Rect(Screen.width - Screen.width / 6, Screen.height / ScrollbarTopDivisor, Screen.width / ScrollbarWidthDivisor, Screen.height / ScrollbarHeightDivisor), trainspeed, 25f, 50f, -25f, "verticalscrollbar");
 				prettify.verticalScrollbar.padding.left = Screen.width / -24;
 				prettify.verticalScrollbar.fixedWidth = Screen.width / 8;
-				prettify.verticalScrollbar.fixedHeight = (float)Screen.height / 1.5f;
+				prettify.verticalScrollbar.fixedHeight = Screen.height / 1.5f;
 				prettify.verticalScrollbarThumb.fixedWidth = Screen.height / 8;
 				prettify.verticalScrollbarThumb.fixedHeight = Screen.height / 16;
-				if (GUI.Button(new Rect((float)Screen.width / ButtonLeftDivisor - (float)Screen.width / ButtonLeftOffsetDivisor, (float)Screen.height / ButtonTopDivisor, Screen.width / 6, Screen.width / 6), string.Empty, customButton_stop))
+				if (GUI.Button(new Rect(Screen.width / ButtonLeftDivisor - Screen.width / ButtonLeftOffsetDivisor, Screen.height / ButtonTopDivisor, Screen.width / 6, Screen.width / 6), string.Empty, customButton_stop))
 				{
 					test();
 					showGUI = true;

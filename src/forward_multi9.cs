@@ -64,23 +64,19 @@ public class forward_multi9 : MonoBehaviour
 
     public virtual void FixedUpdate()
     {
-        bool flag = Input.deviceOrientation == DeviceOrientation.LandscapeLeft && iPhoneSettings.screenOrientation != iPhoneScreenOrientation.LandscapeLeft;
-        if (flag)
+        if (Input.deviceOrientation == DeviceOrientation.LandscapeLeft && iPhoneSettings.screenOrientation != iPhoneScreenOrientation.LandscapeLeft)
         {
             iPhoneSettings.screenOrientation = iPhoneScreenOrientation.LandscapeLeft;
         }
-        bool flag2 = Input.deviceOrientation == DeviceOrientation.LandscapeRight && iPhoneSettings.screenOrientation != iPhoneScreenOrientation.LandscapeRight;
-        if (flag2)
+        if (Input.deviceOrientation == DeviceOrientation.LandscapeRight && iPhoneSettings.screenOrientation != iPhoneScreenOrientation.LandscapeRight)
         {
             iPhoneSettings.screenOrientation = iPhoneScreenOrientation.LandscapeRight;
         }
-        bool flag3 = Input.deviceOrientation == DeviceOrientation.Portrait && iPhoneSettings.screenOrientation != iPhoneScreenOrientation.Portrait;
-        if (flag3)
+        if (Input.deviceOrientation == DeviceOrientation.Portrait && iPhoneSettings.screenOrientation != iPhoneScreenOrientation.Portrait)
         {
             iPhoneSettings.screenOrientation = iPhoneScreenOrientation.Portrait;
         }
-        bool flag4 = Input.deviceOrientation == DeviceOrientation.PortraitUpsideDown && iPhoneSettings.screenOrientation != iPhoneScreenOrientation.PortraitUpsideDown;
-        if (flag4)
+        if (Input.deviceOrientation == DeviceOrientation.PortraitUpsideDown && iPhoneSettings.screenOrientation != iPhoneScreenOrientation.PortraitUpsideDown)
         {
             iPhoneSettings.screenOrientation = iPhoneScreenOrientation.PortraitUpsideDown;
         }
@@ -88,29 +84,23 @@ public class forward_multi9 : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        bool @bool = true;
         GUI.skin = this.prettify;
-        bool flag = this.showGUI == @bool;
-        if (flag)
+        if (this.showGUI)
         {
-            bool flag2 = Screen.width > Screen.height;
-            if (flag2)
+            if (Screen.width > Screen.height)
             {
-                this.trainspeed = GUI.VerticalScrollbar(new Rect((float)(Screen.width - Screen.width / 8), (float)Screen.height / this.ScrollbarYDivisor, (float)Screen.width / this.ScrollbarWidthDivisor, (float)Screen.height / this.ScrollbarHeightDivisor), this.trainspeed, 25f, 50f, -25f, "verticalscrollbar");
-                this.prettify.verticalScrollbar.fixedWidth = (float)(Screen.width / 8);
+                this.trainspeed = GUI.VerticalScrollbar(new Rect(Screen.width - Screen.width / 8, Screen.height / this.ScrollbarYDivisor, Screen.width / this.ScrollbarWidthDivisor, Screen.height / this.ScrollbarHeightDivisor), this.trainspeed, 25f, 50f, -25f, "verticalscrollbar");
+                this.prettify.verticalScrollbar.fixedWidth = Screen.width / 8;
                 this.prettify.verticalScrollbar.padding.left = Screen.width / -200;
-                this.prettify.verticalScrollbar.fixedHeight = (float)Screen.height / 1.5f;
-                this.prettify.verticalScrollbarThumb.fixedWidth = (float)(Screen.width / 8);
-                this.prettify.verticalScrollbarThumb.fixedHeight = (float)(Screen.width / 16);
-                bool flag3 = GUI.Button(new Rect((float)Screen.width / this.ButtonXScale - (float)Screen.width / this.ButtonXOffsetDivisor, (float)Screen.height / this.ButtonYDivisor, (float)(Screen.width / 8), (float)(Screen.width / 8)), string.Empty, this.customButton);
-                bool flag4 = flag3;
-                if (flag4)
+                this.prettify.verticalScrollbar.fixedHeight = Screen.height / 1.5f;
+                this.prettify.verticalScrollbarThumb.fixedWidth = Screen.width / 8;
+                this.prettify.verticalScrollbarThumb.fixedHeight = Screen.width / 16;
+                if (GUI.Button(new Rect(Screen.width / this.ButtonXScale - Screen.width / this.ButtonXOffsetDivisor, Screen.height / this.ButtonYDivisor, Screen.width / 8, Screen.width / 8), string.Empty, this.customButton))
                 {
                     this.test();
                     this.showGUI = false;
                 }
-                bool flag5 = GUI.Button(new Rect((float)(Screen.width - Screen.width / 6), (float)(Screen.height / 100), (float)(Screen.width / 6), (float)(Screen.width / 8)), string.Empty, this.customButton_exit);
-                if (flag5)
+                if (GUI.Button(new Rect(Screen.width - Screen.width / 6, Screen.height / 100, Screen.width / 6, Screen.width / 8), string.Empty, this.customButton_exit))
                 {
                     this.audio.PlayOneShot(this.clickfile);
                     Application.LoadLevel("Menu");
@@ -118,24 +108,20 @@ public class forward_multi9 : MonoBehaviour
             }
             else
             {
-                bool flag6 = Screen.width < Screen.height;
-                if (flag6)
+                if (Screen.width < Screen.height)
                 {
-                    this.trainspeed = GUI.VerticalScrollbar(new Rect((float)(Screen.width - Screen.width / 6), (float)Screen.height / this.ScrollbarYDivisor, (float)Screen.width / this.ScrollbarWidthDivisor, (float)Screen.height / this.ScrollbarHeightDivisor), this.trainspeed, 25f, 50f, -25f, "verticalscrollbar");
+                    this.trainspeed = GUI.VerticalScrollbar(new Rect(Screen.width - Screen.width / 6, Screen.height / this.ScrollbarYDivisor, Screen.width / this.ScrollbarWidthDivisor, Screen.height / this.ScrollbarHeightDivisor), this.trainspeed, 25f, 50f, -25f, "verticalscrollbar");
                     this.prettify.verticalScrollbar.padding.left = Screen.width / -24;
-                    this.prettify.verticalScrollbar.fixedWidth = (float)(Screen.width / 8);
-                    this.prettify.verticalScrollbar.fixedHeight = (float)Screen.height / 1.5f;
-                    this.prettify.verticalScrollbarThumb.fixedWidth = (float)(Screen.height / 8);
-                    this.prettify.verticalScrollbarThumb.fixedHeight = (float)(Screen.height / 16);
-                    bool flag7 = GUI.Button(new Rect((float)Screen.width / this.ButtonXScale - (float)Screen.width / this.ButtonXOffsetDivisor, (float)Screen.height / this.ButtonYDivisor, (float)(Screen.width / 6), (float)(Screen.width / 6)), string.Empty, this.customButton);
-                    bool flag8 = flag7;
-                    if (flag8)
+                    this.prettify.verticalScrollbar.fixedWidth = Screen.width / 8;
+                    this.prettify.verticalScrollbar.fixedHeight = Screen.height / 1.5f;
+                    this.prettify.verticalScrollbarThumb.fixedWidth = Screen.height / 8;
+                    this.prettify.verticalScrollbarThumb.fixedHeight = Screen.height / 16;
+                    if (GUI.Button(new Rect(Screen.width / this.ButtonXScale - Screen.width / this.ButtonXOffsetDivisor, Screen.height / this.ButtonYDivisor, Screen.width / 6, Screen.width / 6), string.Empty, this.customButton))
                     {
                         this.test();
                         this.showGUI = false;
                     }
-                    bool flag9 = GUI.Button(new Rect((float)(Screen.width - Screen.height / 6), (float)(Screen.height / 100), (float)(Screen.height / 6), (float)(Screen.height / 8)), string.Empty, this.customButton_exit);
-                    if (flag9)
+                    if (GUI.Button(new Rect(Screen.width - Screen.height / 6, Screen.height / 100, Screen.height / 6, Screen.height / 8), string.Empty, this.customButton_exit))
                     {
                         this.audio.PlayOneShot(this.clickfile);
                         Application.LoadLevel("Menu");
@@ -145,27 +131,22 @@ public class forward_multi9 : MonoBehaviour
         }
         else
         {
-            bool flag10 = !this.showGUI;
-            if (flag10)
+            if (!this.showGUI)
             {
-                bool flag11 = Screen.width > Screen.height;
-                if (flag11)
+                if (Screen.width > Screen.height)
                 {
-                    this.trainspeed = GUI.VerticalScrollbar(new Rect((float)(Screen.width - Screen.width / 8), (float)Screen.height / this.ScrollbarYDivisor, (float)Screen.width / this.ScrollbarWidthDivisor, (float)Screen.height / this.ScrollbarHeightDivisor), this.trainspeed, 25f, 50f, -25f, "verticalscrollbar");
+                    this.trainspeed = GUI.VerticalScrollbar(new Rect(Screen.width - Screen.width / 8, Screen.height / this.ScrollbarYDivisor, Screen.width / this.ScrollbarWidthDivisor, Screen.height / this.ScrollbarHeightDivisor), this.trainspeed, 25f, 50f, -25f, "verticalscrollbar");
                     this.prettify.verticalScrollbar.padding.left = Screen.width / -200;
-                    this.prettify.verticalScrollbar.fixedWidth = (float)(Screen.width / 8);
-                    this.prettify.verticalScrollbar.fixedHeight = (float)Screen.height / 1.5f;
-                    this.prettify.verticalScrollbarThumb.fixedWidth = (float)(Screen.width / 8);
-                    this.prettify.verticalScrollbarThumb.fixedHeight = (float)(Screen.width / 16);
-                    bool flag12 = GUI.Button(new Rect((float)Screen.width / this.ButtonXScale - (float)Screen.width / this.ButtonXOffsetDivisor, (float)Screen.height / this.ButtonYDivisor, (float)(Screen.width / 8), (float)(Screen.width / 8)), string.Empty, this.customButton_stop);
-                    bool flag13 = flag12;
-                    if (flag13)
+                    this.prettify.verticalScrollbar.fixedWidth = Screen.width / 8;
+                    this.prettify.verticalScrollbar.fixedHeight = Screen.height / 1.5f;
+                    this.prettify.verticalScrollbarThumb.fixedWidth = Screen.width / 8;
+                    this.prettify.verticalScrollbarThumb.fixedHeight = Screen.width / 16;
+                    if (GUI.Button(new Rect(Screen.width / this.ButtonXScale - Screen.width / this.ButtonXOffsetDivisor, Screen.height / this.ButtonYDivisor, Screen.width / 8, Screen.width / 8), string.Empty, this.customButton_stop))
                     {
                         this.test();
                         this.showGUI = true;
                     }
-                    bool flag14 = GUI.Button(new Rect((float)(Screen.width - Screen.width / 6), (float)(Screen.height / 100), (float)(Screen.width / 6), (float)(Screen.width / 8)), string.Empty, this.customButton_exit);
-                    if (flag14)
+                    if (GUI.Button(new Rect(Screen.width - Screen.width / 6, Screen.height / 100, Screen.width / 6, Screen.width / 8), string.Empty, this.customButton_exit))
                     {
                         this.audio.PlayOneShot(this.clickfile);
                         Application.LoadLevel("Menu");
@@ -173,24 +154,20 @@ public class forward_multi9 : MonoBehaviour
                 }
                 else
                 {
-                    bool flag15 = Screen.width < Screen.height;
-                    if (flag15)
+                    if (Screen.width < Screen.height)
                     {
-                        this.trainspeed = GUI.VerticalScrollbar(new Rect((float)(Screen.width - Screen.width / 6), (float)Screen.height / this.ScrollbarYDivisor, (float)Screen.width / this.ScrollbarWidthDivisor, (float)Screen.height / this.ScrollbarHeightDivisor), this.trainspeed, 25f, 50f, -25f, "verticalscrollbar");
+                        this.trainspeed = GUI.VerticalScrollbar(new Rect(Screen.width - Screen.width / 6, Screen.height / this.ScrollbarYDivisor, Screen.width / this.ScrollbarWidthDivisor, Screen.height / this.ScrollbarHeightDivisor), this.trainspeed, 25f, 50f, -25f, "verticalscrollbar");
                         this.prettify.verticalScrollbar.padding.left = Screen.width / -24;
-                        this.prettify.verticalScrollbar.fixedWidth = (float)(Screen.width / 8);
-                        this.prettify.verticalScrollbar.fixedHeight = (float)Screen.height / 1.5f;
-                        this.prettify.verticalScrollbarThumb.fixedWidth = (float)(Screen.height / 8);
-                        this.prettify.verticalScrollbarThumb.fixedHeight = (float)(Screen.height / 16);
-                        bool flag16 = GUI.Button(new Rect((float)Screen.width / this.ButtonXScale - (float)Screen.width / this.ButtonXOffsetDivisor, (float)Screen.height / this.ButtonYDivisor, (float)(Screen.width / 6), (float)(Screen.width / 6)), string.Empty, this.customButton_stop);
-                        bool flag17 = flag16;
-                        if (flag17)
+                        this.prettify.verticalScrollbar.fixedWidth = Screen.width / 8;
+                        this.prettify.verticalScrollbar.fixedHeight = Screen.height / 1.5f;
+                        this.prettify.verticalScrollbarThumb.fixedWidth = Screen.height / 8;
+                        this.prettify.verticalScrollbarThumb.fixedHeight = Screen.height / 16;
+                        if (GUI.Button(new Rect(Screen.width / this.ButtonXScale - Screen.width / this.ButtonXOffsetDivisor, Screen.height / this.ButtonYDivisor, Screen.width / 6, Screen.width / 6), string.Empty, this.customButton_stop))
                         {
                             this.test();
                             this.showGUI = true;
                         }
-                        bool flag18 = GUI.Button(new Rect((float)(Screen.width - Screen.height / 6), (float)(Screen.height / 100), (float)(Screen.height / 6), (float)(Screen.height / 8)), string.Empty, this.customButton_exit);
-                        if (flag18)
+                        if (GUI.Button(new Rect(Screen.width - Screen.height / 6, Screen.height / 100, Screen.height / 6, Screen.height / 8), string.Empty, this.customButton_exit))
                         {
                             this.audio.PlayOneShot(this.clickfile);
                             Application.LoadLevel("Menu");
@@ -203,9 +180,7 @@ public class forward_multi9 : MonoBehaviour
 
     public virtual void test()
     {
-        bool @bool = true;
-        bool flag = this.operate == @bool;
-        if (flag)
+        if (this.operate)
         {
             this.techno.audio.enabled = false;
             this.SteamParticles.emit = false;
@@ -214,8 +189,7 @@ public class forward_multi9 : MonoBehaviour
         }
         else
         {
-            bool flag2 = !this.operate;
-            if (flag2)
+            if (!this.operate)
             {
                 this.techno.audio.enabled = true;
                 this.SteamParticles.emit = true;
@@ -227,55 +201,45 @@ public class forward_multi9 : MonoBehaviour
 
     public virtual void Update()
     {
-        bool @bool = true;
-        bool flag = this.Locomotive == null;
-        if (flag)
+        if (this.Locomotive == null)
         {
             Application.LoadLevel("Menu");
         }
-        bool flag2 = this.trainspeed > 0f;
-        if (flag2)
+        if (this.trainspeed > 0f)
         {
             this.techno.audio.pitch = this.trainspeed * 0.1f;
         }
         else
         {
-            bool flag3 = this.trainspeed < 0f;
-            if (flag3)
+            if (this.trainspeed < 0f)
             {
                 this.techno.audio.pitch = this.trainspeed * -0.1f;
             }
         }
-        bool flag4 = this.operate == @bool && this.Locomotive != null;
-        if (flag4)
+        if (this.operate && this.Locomotive != null)
         {
             this.Locomotive.transform.Translate(0f, 0f, Time.deltaTime * this.trainspeed * -1f);
             this.Wheel1.transform.Rotate(Time.deltaTime * this.trainspeed * 50f, 0f, 0f);
             this.Wheel2.transform.Rotate(Time.deltaTime * this.trainspeed * 50f, 0f, 0f);
             this.Wheel3.transform.Rotate(Time.deltaTime * this.trainspeed * 50f, 0f, 0f);
         }
-        bool flag8 = this.operate == @bool && this.Trailer != null;
-        if (flag8)
+        if (this.operate && this.Trailer != null)
         {
             this.Trailer.transform.Translate(0f, 0f, Time.deltaTime * this.trainspeed);
         }
-        bool flag9 = this.operate == @bool && this.Trailer2 != null;
-        if (flag9)
+        if (this.operate && this.Trailer2 != null)
         {
             this.Trailer2.transform.Translate(0f, 0f, Time.deltaTime * this.trainspeed);
         }
-        bool flag10 = this.operate == @bool && this.Trailer3 != null;
-        if (flag10)
+        if (this.operate && this.Trailer3 != null)
         {
             this.Trailer3.transform.Translate(0f, 0f, Time.deltaTime * this.trainspeed);
         }
-        bool flag11 = this.operate == @bool && this.Trailer4 != null;
-        if (flag11)
+        if (this.operate && this.Trailer4 != null)
         {
             this.Trailer4.transform.Translate(0f, 0f, Time.deltaTime * this.trainspeed);
         }
-        bool flag12 = this.operate == @bool && this.Trailer5 != null;
-        if (flag12)
+        if (this.operate && this.Trailer5 != null)
         {
             this.Trailer5.transform.Translate(0f, 0f, Time.deltaTime * this.trainspeed);
         }

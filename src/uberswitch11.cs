@@ -70,7 +70,7 @@ public class uberswitch11 : UnityEngine.MonoBehaviour
 	{
 		if (this.showGUI)
 		{
-			if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)UnityEngine.Screen.width / 1.087f - (float)UnityEngine.Screen.width / 1.15f, (float)UnityEngine.Screen.height / 2.58f, (float)(UnityEngine.Screen.width / 8), (float)(UnityEngine.Screen.width / 8)), string.Empty, this.switcheron))
+			if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 1.087f - UnityEngine.Screen.width / 1.15f, UnityEngine.Screen.height / 2.58f, UnityEngine.Screen.width / 8, UnityEngine.Screen.width / 8), string.Empty, this.switcheron))
 			{
 				this.director = true;
 				this.StartCoroutine_Auto(this.test1());
@@ -106,7 +106,7 @@ public class uberswitch11 : UnityEngine.MonoBehaviour
 				this.showGUI = false;
 			}
 		}
-		else if (!this.showGUI && UnityEngine.GUI.Button(new UnityEngine.Rect((float)UnityEngine.Screen.width / 1.087f - (float)UnityEngine.Screen.width / 1.15f, (float)UnityEngine.Screen.height / 2.58f, (float)(UnityEngine.Screen.width / 8), (float)(UnityEngine.Screen.width / 8)), string.Empty, this.switcheroff))
+		else if (!this.showGUI && UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 1.087f - UnityEngine.Screen.width / 1.15f, UnityEngine.Screen.height / 2.58f, UnityEngine.Screen.width / 8, UnityEngine.Screen.width / 8), string.Empty, this.switcheroff))
 		{
 			this.director = false;
 			this.StartCoroutine_Auto(this.test1());
@@ -141,7 +141,7 @@ public class uberswitch11 : UnityEngine.MonoBehaviour
 			this.StartCoroutine_Auto(this.popper());
 			this.showGUI = true;
 		}
-		UnityEngine.GUI.Button(new UnityEngine.Rect((float)UnityEngine.Screen.width / 1.087f - (float)UnityEngine.Screen.width / 1.15f, (float)UnityEngine.Screen.height / 2.58f, (float)(UnityEngine.Screen.width / 8), (float)(UnityEngine.Screen.width / 8)), string.Empty, this.frame);
+		UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 1.087f - UnityEngine.Screen.width / 1.15f, UnityEngine.Screen.height / 2.58f, UnityEngine.Screen.width / 8, UnityEngine.Screen.width / 8), string.Empty, this.frame);
 	}
 
 	public virtual System.Collections.IEnumerator test1()

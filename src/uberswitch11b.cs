@@ -137,7 +137,7 @@ public class uberswitch11b : MonoBehaviour
 	{
 		if (showGUI == true)
 		{
-			if (GUI.Button(new Rect((float)Screen.width / 1.087f - (float)Screen.width / 1.15f, (float)Screen.height / 2.58f, Screen.width / 8, Screen.width / 8), string.Empty, switcheron))
+			if (GUI.Button(new Rect(Screen.width / 1.087f - Screen.width / 1.15f, Screen.height / 2.58f, Screen.width / 8, Screen.width / 8), string.Empty, switcheron))
 			{
 				director = true;
 				StartCoroutine(test1());
@@ -173,7 +173,7 @@ public class uberswitch11b : MonoBehaviour
 				showGUI = false;
 			}
 		}
-		else if (!showGUI && GUI.Button(new Rect((float)Screen.width / 1.087f - (float)Screen.width / 1.15f, (float)Screen.height / 2.58f, Screen.width / 8, Screen.width / 8), string.Empty, switcheroff))
+		else if (!showGUI && GUI.Button(new Rect(Screen.width / 1.087f - Screen.width / 1.15f, Screen.height / 2.58f, Screen.width / 8, Screen.width / 8), string.Empty, switcheroff))
 		{
 			director = false;
 			StartCoroutine(test1());
@@ -208,7 +208,7 @@ public class uberswitch11b : MonoBehaviour
 			StartCoroutine(popper());
 			showGUI = true;
 		}
-		GUI.Button(new Rect((float)Screen.width / 1.087f - (float)Screen.width / 1.15f, (float)Screen.height / 2.58f, Screen.width / 8, Screen.width / 8), string.Empty, frame);
+		GUI.Button(new Rect(Screen.width / 1.087f - Screen.width / 1.15f, Screen.height / 2.58f, Screen.width / 8, Screen.width / 8), string.Empty, frame);
 	}
 
 	public virtual IEnumerator test1()
