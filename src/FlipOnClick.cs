@@ -25,8 +25,7 @@ public class FlipOnClick : UnityEngine.MonoBehaviour
         }
     }
     public virtual IEnumerator  ToggleScale (){
-        bool on = true;
-        if (director == on)
+        if (director)
         {
             director = false;
             var scaleX = -1;

@@ -12,9 +12,8 @@ public IEnumerator Start () {
 	timer = false;
 }
 public void OnGUI () {
-	bool timeron = true;
 	GUI.depth = 5;
-if(timer == timeron){
+if(timer){
 	if(Screen.width>Screen.height)
 		GUI.Button(new Rect(Screen.width/2-Screen.height/2,0,Screen.height,Screen.height),string.Empty,customButton);
 	else if(Screen.width<Screen.height)

@@ -66,9 +66,8 @@ public void OnGUI() {
 
 	public void test () {
 
-		bool and = true;
 
-		if (director==and) {
+		if (director) {
 		
 			director=false;
 			int aaa = -1;

@@ -61,10 +61,9 @@ public void Update() {
 	}
 
 public void OnGUI() {
-		bool camon = true;
 		SwitchCameras2 camz = GameObject.Find ("CameraRotater/MainCamera/CameraSelector").GetComponent ("SwitchCameras2") as SwitchCameras2;
 		
-		if(camz.CameraOn==camon){
+		if(camz.CameraOn){
 			if(GUI.Button(new Rect(screenPos.x-ButtonXOffset, Screen.height-screenPos.y + Screen.height/ButtonYDivisor, Screen.height/6, Screen.height/6), string.Empty, customButton)) { test(); 
 			audio.PlayOneShot(mySound);
 
@@ -78,9 +77,8 @@ public void OnGUI() {
 
 	public void test () {
 
-		bool and = true;
 
-		if (director==and) {
+		if (director) {
 		
 			director=false;
 			int aaa = -1;

@@ -59,9 +59,8 @@ using UnityEngine;
 
 	public void test () {
 
-		bool add = true;
 
-		if (director==add) {
+		if (director) {
 		
 			director=false;
 			int aaa = -1;

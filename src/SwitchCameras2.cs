@@ -42,8 +42,7 @@ public class SwitchCameras2 : MonoBehaviour
  
  	public void ToggleCameras()
  	{
-		bool a = true;
-		if (CameraOn == a)
+		if (CameraOn)
 		{
 			camera1.enabled = false;
 	        camera2.enabled = true;

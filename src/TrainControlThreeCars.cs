@@ -70,7 +70,6 @@ virtual public void FixedUpdate() {
 }
 
 virtual public void OnGUI() {
-	bool b = true;
 	// Empty styles stand in for unassigned ones, so GUI.Button below always receives a style
 	// object.
 	if (customButton == null) {
@@ -84,7 +83,7 @@ virtual public void OnGUI() {
 	}
 	// Both halves set GUI.skin and draw the same slider and exit button. They differ in which
 	// start/stop style is shown.
-	if (showGUI == b) {
+	if (showGUI) {
 		UnityEngine.GUI.skin = prettify;
 		// Controls appear only on a strictly landscape or strictly portrait screen. If width
 		// equals height, neither branch runs and nothing is drawn.
@@ -178,8 +177,7 @@ virtual public void OnGUI() {
 /// therefore start and stop together with the movement in Update.
 /// </summary>
 virtual public void test() {
-	bool b = true;
-	if (operate == b) {
+	if (operate) {
 		techno.audio.enabled = false;
 		SteamParticles.emit = false;
 		operate = false;
@@ -192,7 +190,6 @@ virtual public void test() {
 }
 
 virtual public void Update() {
-	bool a = true;
 	// Without the lead car the scene goes back to the menu, but the rest of this frame still runs.
 	if (car_a == null) {
 		UnityEngine.Application.LoadLevel("Menu");
@@ -208,7 +205,7 @@ virtual public void Update() {
 	// Each car moves deltaTime × trainspeed along its own z axis: a 0.02 s frame at speed 5 moves
 	// it 0.1 units. The wheels turn 50 degrees per speed unit per second about x, which is 250°/s
 	// at speed 5.
-	if (operate == a && car_a != null) {
+	if (operate && car_a != null) {
 		car_a.transform.Translate(0, 0, UnityEngine.Time.deltaTime * trainspeed);
 		Wheel1.transform.Rotate(UnityEngine.Time.deltaTime * trainspeed * 50, 0, 0);
 		Wheel2.transform.Rotate(UnityEngine.Time.deltaTime * trainspeed * 50, 0, 0);
@@ -216,19 +213,19 @@ virtual public void Update() {
 	}
 	// Trailers take the same step as the lead car so the gaps between cars stay constant.
 	// Unassigned trailers are skipped one by one.
-	if (operate == a && Trailer != null) {
+	if (operate && Trailer != null) {
 		Trailer.transform.Translate(0, 0, UnityEngine.Time.deltaTime * trainspeed);
 	}
-	if (operate == a && Trailer2 != null) {
+	if (operate && Trailer2 != null) {
 		Trailer2.transform.Translate(0, 0, UnityEngine.Time.deltaTime * trainspeed);
 	}
-	if (operate == a && Trailer3 != null) {
+	if (operate && Trailer3 != null) {
 		Trailer3.transform.Translate(0, 0, UnityEngine.Time.deltaTime * trainspeed);
 	}
-	if (operate == a && Trailer4 != null) {
+	if (operate && Trailer4 != null) {
 		Trailer4.transform.Translate(0, 0, UnityEngine.Time.deltaTime * trainspeed);
 	}
-	if (operate == a && Trailer5 != null) {
+	if (operate && Trailer5 != null) {
 		Trailer5.transform.Translate(0, 0, UnityEngine.Time.deltaTime * trainspeed);
 	}
 	// The second train ignores operate and the slider and always moves 14 units per second along

@@ -57,7 +57,6 @@ virtual public void FixedUpdate() {
 }
 
 virtual public void OnGUI() {
-	bool b = true;
 	if (customButton == null) {
 		customButton = new UnityEngine.GUIStyle();
 	}
@@ -67,7 +66,7 @@ virtual public void OnGUI() {
 	if (customButton_exit == null) {
 		customButton_exit = new UnityEngine.GUIStyle();
 	}
-	if (showGUI == b) {
+	if (showGUI) {
 		UnityEngine.GUI.skin = prettify;
 		if (UnityEngine.Screen.width > UnityEngine.Screen.height) {
 			trainspeed = UnityEngine.GUI.VerticalScrollbar(new UnityEngine.Rect((UnityEngine.Screen.width - UnityEngine.Screen.width / 8), UnityEngine.Screen.height / ScrollbarYDivisor, UnityEngine.Screen.width / ScrollbarWidthDivisor, UnityEngine.Screen.height / ScrollbarHeightDivisor), trainspeed, 25, 50, -25, "verticalscrollbar");
@@ -140,8 +139,7 @@ virtual public void OnGUI() {
 }
 
 virtual public void test() {
-	bool b = true;
-	if (operate == b) {
+	if (operate) {
 		techno.audio.enabled = false;
 		SteamParticles.emit = false;
 		SteamParticles2.emit = false;
@@ -156,7 +154,6 @@ virtual public void test() {
 }
 
 virtual public void Update() {
-	bool a = true;
 	if (car_a == null) {
 		UnityEngine.Application.LoadLevel("Menu");
 	}
@@ -166,25 +163,25 @@ virtual public void Update() {
 	else if (!(trainspeed >= 0)) {
 		techno.audio.pitch = trainspeed * -.1f;
 	}
-	if (operate == a && car_a != null) {
+	if (operate && car_a != null) {
 		car_a.transform.Translate(0, 0, UnityEngine.Time.deltaTime * trainspeed);
 		Wheel1.transform.Rotate(UnityEngine.Time.deltaTime * trainspeed * 50, 0, 0);
 		Wheel2.transform.Rotate(UnityEngine.Time.deltaTime * trainspeed * 50, 0, 0);
 		Wheel3.transform.Rotate(UnityEngine.Time.deltaTime * trainspeed * 50, 0, 0);
 	}
-	if (operate == a && Trailer != null) {
+	if (operate && Trailer != null) {
 		Trailer.transform.Translate(0, 0, UnityEngine.Time.deltaTime * trainspeed);
 	}
-	if (operate == a && Trailer2 != null) {
+	if (operate && Trailer2 != null) {
 		Trailer2.transform.Translate(0, 0, UnityEngine.Time.deltaTime * trainspeed);
 	}
-	if (operate == a && Trailer3 != null) {
+	if (operate && Trailer3 != null) {
 		Trailer3.transform.Translate(0, 0, UnityEngine.Time.deltaTime * trainspeed);
 	}
-	if (operate == a && Trailer4 != null) {
+	if (operate && Trailer4 != null) {
 		Trailer4.transform.Translate(0, 0, UnityEngine.Time.deltaTime * trainspeed);
 	}
-	if (operate == a && Trailer5 != null) {
+	if (operate && Trailer5 != null) {
 		Trailer5.transform.Translate(0, 0, UnityEngine.Time.deltaTime * trainspeed);
 	}
 	if (car_b != null) {

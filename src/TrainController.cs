@@ -94,9 +94,8 @@ public class TrainController : MonoBehaviour
     /// </summary>
     public virtual void OnGUI()
     {
-        var isTrue = true;
         GUI.skin = this.prettify;
-        if (showGUI == isTrue)
+        if (showGUI)
         {
             if (Screen.width > Screen.height)
             {
@@ -204,8 +203,7 @@ public class TrainController : MonoBehaviour
     /// </summary>
     public virtual void test()
     {
-        var isTrue = true;
-        if (operate == isTrue)
+        if (operate)
         {
             // Update keeps setting the pitch of the disabled source, so sound resumes at the
             // current speed's pitch.
@@ -223,7 +221,6 @@ public class TrainController : MonoBehaviour
 
     public virtual void Update()
     {
-        var isTrue = true;
         // A missing lead car starts loading Menu, but the rest of this frame still runs.
         if (LeadCar == null)
             Application.LoadLevel("Menu");
@@ -235,7 +232,7 @@ public class TrainController : MonoBehaviour
         } else {
             if (trainspeed < 0) techno.GetComponent<AudioSource>().pitch = trainspeed * -0.1f;
         }
-        if (operate == isTrue && LeadCar != null)
+        if (operate && LeadCar != null)
         {
             // Scaling by deltaTime makes distance independent of frame rate: speed 5 over a
             // 0.02-second frame moves 0.1 units.
@@ -248,19 +245,19 @@ public class TrainController : MonoBehaviour
         }
 
         // Every trailer gets the same step as the lead car, so the gaps between cars stay fixed.
-        if (operate == isTrue && Trailer != null)
+        if (operate && Trailer != null)
             Trailer.transform.Translate(0, 0, Time.deltaTime * trainspeed);
-        if (operate == isTrue && Trailer2 != null)
+        if (operate && Trailer2 != null)
             Trailer2.transform.Translate(0, 0, Time.deltaTime * trainspeed);
-        if (operate == isTrue && Trailer3 != null)
+        if (operate && Trailer3 != null)
             Trailer3.transform.Translate(0, 0, Time.deltaTime * trainspeed);
-        if (operate == isTrue && Trailer4 != null)
+        if (operate && Trailer4 != null)
             Trailer4.transform.Translate(0, 0, Time.deltaTime * trainspeed);
-        if (operate == isTrue && Trailer5 != null)
+        if (operate && Trailer5 != null)
             Trailer5.transform.Translate(0, 0, Time.deltaTime * trainspeed);
-        if (operate == isTrue && Trailer6 != null)
+        if (operate && Trailer6 != null)
             Trailer6.transform.Translate(0, 0, Time.deltaTime * trainspeed);
-        if (operate == isTrue && Trailer7 != null)
+        if (operate && Trailer7 != null)
             Trailer7.transform.Translate(0, 0, Time.deltaTime * trainspeed);
     }
 }

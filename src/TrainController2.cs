@@ -74,9 +74,8 @@ public class TrainController2 : MonoBehaviour {
 	}
 	void OnGUI ()
 	{
-		bool op = true;
 		GUI.skin = prettify;
-		if( showGUI == op){
+		if( showGUI){
 		
 			// A square screen matches neither branch, so no controls are drawn at all.
 			if(Screen.width > Screen.height){
@@ -165,8 +164,7 @@ public class TrainController2 : MonoBehaviour {
 	void test ()
 
 	{
-		bool op = true;
-		if(operate == op){
+		if(operate){
 			
 			techno.audio.enabled = false;
 			SteamParticles.emit = false;
@@ -182,7 +180,6 @@ public class TrainController2 : MonoBehaviour {
 	}
 
 	void Update(){
-		bool op = true;
 
 		// A missing locomotive (for example, one destroyed on derailing) ends the scene, but the
 		// rest of this Update still runs this frame.
@@ -203,7 +200,7 @@ public class TrainController2 : MonoBehaviour {
 	
 	///// move the train.
 		
-			if(operate == op){
+			if(operate){
 				// This check is still needed because loading the Menu scene above does not stop
 				// the code below from running.
 				if(car_a != null){

@@ -99,9 +99,8 @@ public class TrainControllerExtended : MonoBehaviour
     /// </summary>
     public virtual void OnGUI()
     {
-        var isTrue = true;
         GUI.skin = this.prettify;
-        if (showGUI == isTrue)
+        if (showGUI)
         {
             if (Screen.width > Screen.height)
             {
@@ -210,8 +209,7 @@ public class TrainControllerExtended : MonoBehaviour
     /// </summary>
     public virtual void test()
     {
-        var isTrue = true;
-        if (operate == isTrue)
+        if (operate)
         {
             techno.GetComponent<AudioSource>().enabled = false;
             SteamParticles.emit = false;
@@ -234,7 +232,6 @@ public class TrainControllerExtended : MonoBehaviour
     /// </summary>
     public virtual void Update()
     {
-        var isTrue = true;
         // Loading Menu does not end this frame, so pitch and trailer moves still run below.
         if (LeadCar == null)
             Application.LoadLevel("Menu");
@@ -246,7 +243,7 @@ public class TrainControllerExtended : MonoBehaviour
         } else {
             if (trainspeed < 0) techno.GetComponent<AudioSource>().pitch = trainspeed * -0.1f;
         }
-        if (operate == isTrue && LeadCar != null)
+        if (operate && LeadCar != null)
         {
             // A speed of 5 over a 0.02-second frame moves the car 0.1 units along its own z axis.
             LeadCar.transform.Translate(0, 0, Time.deltaTime * trainspeed);
@@ -257,22 +254,22 @@ public class TrainControllerExtended : MonoBehaviour
         }
 
         // Each trailer takes the lead car's exact step, which keeps the spacing fixed.
-        if (operate == isTrue && Trailer != null)
+        if (operate && Trailer != null)
             Trailer.transform.Translate(0, 0, Time.deltaTime * trainspeed);
-        if (operate == isTrue && Trailer2 != null)
+        if (operate && Trailer2 != null)
             Trailer2.transform.Translate(0, 0, Time.deltaTime * trainspeed);
-        if (operate == isTrue && Trailer3 != null)
+        if (operate && Trailer3 != null)
             Trailer3.transform.Translate(0, 0, Time.deltaTime * trainspeed);
-        if (operate == isTrue && Trailer4 != null)
+        if (operate && Trailer4 != null)
             Trailer4.transform.Translate(0, 0, Time.deltaTime * trainspeed);
-        if (operate == isTrue && Trailer5 != null)
+        if (operate && Trailer5 != null)
             Trailer5.transform.Translate(0, 0, Time.deltaTime * trainspeed);
-        if (operate == isTrue && Trailer6 != null)
+        if (operate && Trailer6 != null)
             Trailer6.transform.Translate(0, 0, Time.deltaTime * trainspeed);
-        if (operate == isTrue && Trailer7 != null)
+        if (operate && Trailer7 != null)
             Trailer7.transform.Translate(0, 0, Time.deltaTime * trainspeed);
         // The eighth trailer follows the same rule, skipped when unassigned.
-        if (operate == isTrue && Trailer8 != null)
+        if (operate && Trailer8 != null)
             Trailer8.transform.Translate(0, 0, Time.deltaTime * trainspeed);
     }
 }

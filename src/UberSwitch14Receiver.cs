@@ -14,8 +14,7 @@ public class UberSwitch14Receiver : MonoBehaviour
 	
 	public void Switcher()
 	{
-		bool a = true;
-		if (updown == a && updown1 == a && !warning)
+		if (updown && updown1 && !warning)
 		{
 			upramp.SetActiveRecursively(true);
 			downramp.SetActiveRecursively(false);
@@ -23,7 +22,7 @@ public class UberSwitch14Receiver : MonoBehaviour
 			straights2.SetActiveRecursively(false);
 			updown1 = false;
 		} 
-		else if (updown == a && !updown1 && !warning)
+		else if (updown && !updown1 && !warning)
 		{
 			upramp.SetActiveRecursively(false);
 			downramp.SetActiveRecursively(false);
@@ -39,7 +38,7 @@ public class UberSwitch14Receiver : MonoBehaviour
 			straights2.SetActiveRecursively(false);
 			updown1 = true;
 		}
-		else if (!updown && updown1 == a && !warning)
+		else if (!updown && updown1 && !warning)
 		{
 			upramp.SetActiveRecursively(false);
 			downramp.SetActiveRecursively(false);

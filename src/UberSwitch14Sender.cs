@@ -16,7 +16,6 @@ public class UberSwitch14Sender : MonoBehaviour
 	
 	public void OnGUI()
 	{
-		bool a = true;
 		
 		if (Screen.width > Screen.height)
 		{
@@ -30,7 +29,7 @@ public class UberSwitch14Sender : MonoBehaviour
 				}
 			}
 	
-			else if (director == a)
+			else if (director)
 			{
 				if (GUI.Button(new Rect(Screen.width/1.087f - Screen.width/1.15f, Screen.height/2.58f, (Screen.width/8), (Screen.width/8)), "", switcheroff))
 				{
@@ -53,7 +52,7 @@ public class UberSwitch14Sender : MonoBehaviour
 				}
 			}
 	
-			else if (director == a)
+			else if (director)
 			{
 				if (GUI.Button(new Rect(Screen.width/1.087f - Screen.width/1.15f, Screen.height/2.58f, (Screen.width/6), (Screen.width/6)), "", switcheroff))
 				{

@@ -10,8 +10,7 @@ public class UberSwitch14Switcher : MonoBehaviour
 	
 	public void Switcher()
 	{
-		bool add = true;
-		if (updown == add && !warning)
+		if (updown && !warning)
 		{
 			int ab = 1;
 		    Vector3 v = switchee.transform.localScale;

@@ -206,7 +206,6 @@ public class forward_multi10 : MonoBehaviour
 	public void Update(){
 		// active is always true here, so comparing operate to it just tests whether the engine is
 		// running.
-		bool active = true;
 		// The null checks below still guard the lead car's movement during this same frame.
 		if(LeadCar == null)
 			Application.LoadLevel("Menu");
@@ -216,7 +215,7 @@ public class forward_multi10 : MonoBehaviour
 			techno.audio.pitch = (trainspeed*0.1f);
 		else if(trainspeed < 0)
 			techno.audio.pitch = (trainspeed*-0.1f);
-		if(operate == active && LeadCar != null)
+		if(operate && LeadCar != null)
 		{
 			LeadCar.transform.Translate(0, 0, Time.deltaTime*trainspeed);
 			// The wheels spin only inside the lead-car block, at 50 degrees per speed unit per
@@ -227,15 +226,15 @@ public class forward_multi10 : MonoBehaviour
 		}
 		// Each trailer is checked on its own, so a missing one is skipped without stopping the
 		// others.
-		if(operate == active && Trailer != null)
+		if(operate && Trailer != null)
 			Trailer.transform.Translate(0, 0, Time.deltaTime*trainspeed);
-		if(operate == active && Trailer2 != null)
+		if(operate && Trailer2 != null)
 			Trailer2.transform.Translate(0, 0, Time.deltaTime*trainspeed);
-		if(operate == active && Trailer3 != null)
+		if(operate && Trailer3 != null)
 			Trailer3.transform.Translate(0, 0, Time.deltaTime*trainspeed);
-		if(operate == active && Trailer4 != null)
+		if(operate && Trailer4 != null)
 			Trailer4.transform.Translate(0, 0, Time.deltaTime*trainspeed);
-		if(operate == active && Trailer5 != null)
+		if(operate && Trailer5 != null)
 			Trailer5.transform.Translate(0, 0, Time.deltaTime*trainspeed);
 		// These cars ignore the slider and the operate flag and always move at 10 units per second
 		// along local z.

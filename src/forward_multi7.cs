@@ -49,7 +49,6 @@ public class forward_multi7 : MonoBehaviour {
 	
 	}
 	void OnGUI() {
-	bool test1 = true; 
 	
 	
 	
@@ -57,7 +56,7 @@ public class forward_multi7 : MonoBehaviour {
 	GUI.skin = prettify;
 	
 	
-		if (showGUI == test1)   {
+		if (showGUI)   {
 		
 				if  (Screen.width > Screen.height)  { //landscape
 				
@@ -157,12 +156,10 @@ public class forward_multi7 : MonoBehaviour {
 	
 	}
 	public void test (){ // тест вкл/выкл
-	bool test1 = true;
-	bool test2 = false;
 	
 	
-	if (operate == test1)  {
-	techno.audio.enabled = test2 ;
+	if (operate)  {
+	techno.audio.enabled = false;
 	SteamParticles.emit = false;
 	SteamParticles2.emit = false;
 	operate = false;
@@ -179,7 +176,6 @@ public class forward_multi7 : MonoBehaviour {
 	
 	}
 	void Update () { //вращение колёс и движения объектов.
-	bool test1 = true;
 	
 	if (CarBody == null)
 	Application.LoadLevel("Menu");
@@ -190,7 +186,7 @@ public class forward_multi7 : MonoBehaviour {
 	else if (trainspeed < 0)  {
 	techno.audio.pitch = trainspeed * -0.1f;
 	}
-	if (operate == test1)   {
+	if (operate)   {
 	if(CarBody!=null)   {
 	CarBody.transform.Translate(0, 0, Time.deltaTime * trainspeed);
 	//Время до последнего кадра     * на скорость
@@ -202,7 +198,7 @@ public class forward_multi7 : MonoBehaviour {
 	
 	}
 	
-	if (operate == test1 ) {
+	if (operate ) {
 	if( Trailer!=null)
 	Trailer.transform.Translate(0, 0, Time.deltaTime * trainspeed);
 	}

@@ -50,12 +50,11 @@ public class forward_multi8 : MonoBehaviour {
 	
 	}
 	void OnGUI() {
-	bool test1 = true; 
 	
 
 	GUI.skin = prettify;
 	
-		if (showGUI == test1)   {
+		if (showGUI)   {
 
 				if  (Screen.width > Screen.height)  {
 			
@@ -156,12 +155,10 @@ public class forward_multi8 : MonoBehaviour {
 	
 	}
 	public void test () {
-	bool test1 = true;
-	bool test2 = false;
 	
 	
-	if (operate == test1)  {
-	techno.audio.enabled = test2 ;
+	if (operate)  {
+	techno.audio.enabled = false;
 	SteamParticles.emit = false;
 	SteamParticles2.emit = false;
 	operate = false;
@@ -175,7 +172,6 @@ public class forward_multi8 : MonoBehaviour {
 	}
 	}
 	void Update () { //вращение колёс и движения объектов.
-	bool test1 = true;
 	
 	if (CarBody == null)
 	Application.LoadLevel("Menu");
@@ -185,7 +181,7 @@ public class forward_multi8 : MonoBehaviour {
 	else if (trainspeed < 0)  {
 	techno.audio.pitch = trainspeed * -0.1f;
 	}
-	if (operate == test1)   {
+	if (operate)   {
 	if(CarBody!=null)   {
 	CarBody.transform.Translate(0, 0, Time.deltaTime * trainspeed);
 	//Время до последнего кадра     * на скорость
@@ -197,7 +193,7 @@ public class forward_multi8 : MonoBehaviour {
 	
 	}
 	
-	if (operate == test1 ) {
+	if (operate ) {
 	if( Trailer!=null)
 	Trailer.transform.Translate(0, 0, Time.deltaTime * trainspeed);
 	}

@@ -24,12 +24,11 @@ public class uberswitch : UnityEngine.MonoBehaviour
     public float ButtonSpacingDivisor = default(float);
     public float ButtonMargin = default(float);
     public virtual void  OnGUI (){
-        var on = true;
         // Landscape uses a button width/8 pixels square and portrait uses width/6; a square screen
         // matches neither branch and draws no button.
         if (UnityEngine.Screen.width > UnityEngine.Screen.height)
             {
-                if (showGUI == on)
+                if (showGUI)
                 {
                     // On a 1024 by 768 screen, x is 1024/1.087 minus 1024/1.15, about 51.6; y is
                     // 768/2.58, about 297.7; and the size is 128. Screen.width / 8 is already
@@ -61,7 +60,7 @@ public class uberswitch : UnityEngine.MonoBehaviour
             }
             else if (UnityEngine.Screen.width < UnityEngine.Screen.height)
             {
-                if (showGUI == on)
+                if (showGUI)
                 {
                     // Same position as in landscape; a 768-wide portrait screen gives a 128 pixel
                     // square.
@@ -91,8 +90,7 @@ public class uberswitch : UnityEngine.MonoBehaviour
     /// must be assigned.
     /// </summary>
     public virtual IEnumerator  ToggleSwitchScales (){
-        bool on = true;
-            if (director == on)
+            if (director)
             {
                 director = false;
                 var scaleX1 = -1;

@@ -35,7 +35,6 @@ public class uberswitch12b : MonoBehaviour
 		
 	void OnGUI ()
 	{
-		bool	K = true;
 		
 		if(Screen.width > Screen.height)
 		{
@@ -55,7 +54,7 @@ public class uberswitch12b : MonoBehaviour
 					StartCoroutine(popper());
 				}
 			}
-			else if (director == K)
+			else if (director)
 			{
 				if(GUI.Button (new Rect(Screen.width / 1.087f - Screen.width / 1.15f, Screen.height / 2.58f, Screen.width / 8, Screen.width / 8), "" , switcheroff))
 				{
@@ -89,7 +88,7 @@ public class uberswitch12b : MonoBehaviour
 				StartCoroutine(popper());
 			}
 		}
-		else if (director == K)
+		else if (director)
 		{
 			if(GUI.Button (new Rect(Screen.width / 1.087f - Screen.width / 1.15f, Screen.height / 2.58f, Screen.width / 6, Screen.width / 6), "" , switcheroff))
 			{
@@ -109,9 +108,8 @@ public class uberswitch12b : MonoBehaviour
 		
 	IEnumerator test1()
 	{	
-		bool	K = true;
 		
-		if(director == K)
+		if(director)
 		{
 			if(warning1 == false)
 			{
@@ -137,9 +135,8 @@ public class uberswitch12b : MonoBehaviour
 	
 	IEnumerator test2()
 	{	
-		bool	K = true;
 		
-		if(director == K)
+		if(director)
 		{
 			if(warning2 == false)
 			{
@@ -165,9 +162,8 @@ public class uberswitch12b : MonoBehaviour
 	
 	IEnumerator test3()
 	{	
-		bool	K = true;
 		
-		if(director == K)
+		if(director)
 		{
 			if(warning3 == false)
 			{
@@ -193,9 +189,8 @@ public class uberswitch12b : MonoBehaviour
 		
 	IEnumerator test4()
 	{	
-		bool	K = true;
 		
-		if(director == K)
+		if(director)
 		{
 			if(warning4 == false)
 			{
@@ -221,9 +216,8 @@ public class uberswitch12b : MonoBehaviour
 	
 	IEnumerator test5()
 	{	
-		bool	K = true;
 		
-		if(director == K)
+		if(director)
 		{
 			if(warning5 == false)
 			{
@@ -249,9 +243,8 @@ public class uberswitch12b : MonoBehaviour
 	
 	IEnumerator test6()
 	{	
-		bool	K = true;
 		
-		if(director == K)
+		if(director)
 		{
 			if(warning6 == false)
 			{
@@ -277,9 +270,8 @@ public class uberswitch12b : MonoBehaviour
 	
 	IEnumerator test7()
 	{
-		bool	K = true;
 		
-		if(director == K)
+		if(director)
 		{
 			if(warning7 == false)
 			{												
@@ -302,9 +294,8 @@ public class uberswitch12b : MonoBehaviour
 
 	IEnumerator test8()
 	{
-		bool	K = true;
 		
-		if(director == K)
+		if(director)
 		{
 			if(warning8 == false)
 			{		

@@ -40,11 +40,10 @@ public class uberswitch12c : MonoBehaviour
 	public GameObject switch10b;	
 	void OnGUI ()
 	{
-		bool	K = true;
 		
 		if(Screen.width > Screen.height)
 		{
-			if (director == K && director1 == K)
+			if (director && director1)
 			{			
 				if(GUI.Button (new Rect(Screen.width / 1.087f - Screen.width / 1.15f, Screen.height / 2.58f, Screen.width / 8, Screen.width / 8), "" , switcheron))
 				{
@@ -63,7 +62,7 @@ public class uberswitch12c : MonoBehaviour
 				}
 			}
 			
-			else if (director == false && director1 == K)
+			else if (director == false && director1)
 			{			
 				if(GUI.Button (new Rect(Screen.width / 1.087f - Screen.width / 1.15f, Screen.height / 2.58f, Screen.width / 8, Screen.width / 8), "" , switcheroff))
 				{
@@ -83,7 +82,7 @@ public class uberswitch12c : MonoBehaviour
 				}
 			}
 			
-			else if (director == K && director1 == false)
+			else if (director && director1 == false)
 			{
 				if(GUI.Button (new Rect(Screen.width / 1.087f - Screen.width / 1.15f, Screen.height / 2.58f, Screen.width / 8, Screen.width / 8), "" , switcheron))
 				{
@@ -125,7 +124,7 @@ public class uberswitch12c : MonoBehaviour
 		
 		else if (Screen.width < Screen.height)
 		{
-			if (director == K && director1 == K)
+			if (director && director1)
 			{			
 				if(GUI.Button (new Rect(Screen.width / 1.087f - Screen.width / 1.15f, Screen.height / 2.58f, Screen.width / 6, Screen.width / 6), "" , switcheron))
 				{
@@ -144,7 +143,7 @@ public class uberswitch12c : MonoBehaviour
 				}
 			}
 			
-			else if (director == false && director1 == K)
+			else if (director == false && director1)
 			{			
 				if(GUI.Button (new Rect(Screen.width / 1.087f - Screen.width / 1.15f, Screen.height / 2.58f, Screen.width / 6, Screen.width / 6), "" , switcheroff))
 				{
@@ -164,7 +163,7 @@ public class uberswitch12c : MonoBehaviour
 				}
 			}
 			
-			else if (director == K && director1 == false)
+			else if (director && director1 == false)
 			{
 				if(GUI.Button (new Rect(Screen.width / 1.087f - Screen.width / 1.15f, Screen.height / 2.58f, Screen.width / 6, Screen.width / 6), "" , switcheron))
 				{
@@ -207,9 +206,8 @@ public class uberswitch12c : MonoBehaviour
 
 	IEnumerator test1()
 	{	
-		bool	K = true;
 		
-		if(director == K && director1 == K)
+		if(director && director1)
 		{
 			if(warning1 == false)
 			{	
@@ -221,7 +219,7 @@ public class uberswitch12c : MonoBehaviour
 			}
 		}
 		
-		else if(director == false && director1 == K)
+		else if(director == false && director1)
 		{
 			if(warning1 == false)
 			{	
@@ -232,7 +230,7 @@ public class uberswitch12c : MonoBehaviour
 			}
 		}
 		
-		else if(director == K && director1 == false)
+		else if(director && director1 == false)
 		{
 			if(warning1 == false)
 			{
@@ -257,9 +255,8 @@ public class uberswitch12c : MonoBehaviour
 	
 	IEnumerator test2()
 	{	
-		bool	K = true;
 		
-		if(director == K)
+		if(director)
 		{
 			if(warning2 == false)
 			{
@@ -285,9 +282,8 @@ public class uberswitch12c : MonoBehaviour
 	
 	IEnumerator test3()
 	{	
-		bool	K = true;
 		
-		if(director == K)
+		if(director)
 		{
 			if(warning3 == false)
 			{
@@ -313,9 +309,8 @@ public class uberswitch12c : MonoBehaviour
 		
 	IEnumerator test4()
 	{	
-		bool	K = true;
 		
-		if(director == K)
+		if(director)
 		{
 			if(warning4 == false)
 			{
@@ -341,9 +336,8 @@ public class uberswitch12c : MonoBehaviour
 	
 	IEnumerator test5()
 	{	
-		bool	K = true;
 		
-		if(director == K)
+		if(director)
 		{
 			if(warning5 == false)
 			{
@@ -369,9 +363,8 @@ public class uberswitch12c : MonoBehaviour
 	
 	IEnumerator test6()
 	{	
-		bool	K = true;
 		
-		if(director == K)
+		if(director)
 		{
 			if(warning6 == false)
 			{
@@ -397,9 +390,8 @@ public class uberswitch12c : MonoBehaviour
 	
 	IEnumerator test7()
 	{	
-		bool	K = true;
 		
-		if(director == K)
+		if(director)
 		{
 			if(warning7 == false)
 			{
@@ -425,9 +417,8 @@ public class uberswitch12c : MonoBehaviour
 	
 	IEnumerator test8()
 	{
-		bool	K = true;
 		
-		if(director == K  && director1 == K)
+		if(director  && director1)
 		{
 			if(warning8 == false)
 			{												
@@ -438,7 +429,7 @@ public class uberswitch12c : MonoBehaviour
 			}
 		}
 		
-		else if(director == false && director1 == K)
+		else if(director == false && director1)
 		{
 			if(warning8 == false)
 			{												
@@ -448,7 +439,7 @@ public class uberswitch12c : MonoBehaviour
 			}
 		}
 			
-		else if(director == K && director1 == false)
+		else if(director && director1 == false)
 		{
 			if(warning8 == false)
 			{												
@@ -472,9 +463,8 @@ public class uberswitch12c : MonoBehaviour
 	
 	IEnumerator test9()
 	{
-		bool	K = true;
 		
-		if(director == K)
+		if(director)
 		{
 			if(warning9 == false)
 			{		
@@ -496,9 +486,8 @@ public class uberswitch12c : MonoBehaviour
 	
 	IEnumerator test10()
 	{
-		bool	K = true;
 		
-		if(director == K && director1 == K)
+		if(director && director1)
 		{
 			if(warning10 == false)
 			{		
@@ -508,7 +497,7 @@ public class uberswitch12c : MonoBehaviour
 			}
 		}
 		
-		else if(director == false && director1 == K)
+		else if(director == false && director1)
 		{
 			if(warning10 == false)
 			{												
@@ -517,7 +506,7 @@ public class uberswitch12c : MonoBehaviour
 			}
 		}
 		
-		else if(director == K && director1 == false)
+		else if(director && director1 == false)
 		{
 			if(warning10 == false)
 			{		

@@ -33,12 +33,11 @@ public class uberswitch13b : MonoBehaviour {
 	public virtual void OnGUI(){
 
 
-		bool t = true;
 
 		// GUI BUTTONS FOR LANDSCAPE
 
 		if(Screen.width >Screen.height){
-			if (showGUI == t) {
+			if (showGUI) {
 				if (GUI.Button (new Rect (Screen.width /1.087f - Screen.width / 1.15f, Screen.height / 2.58f,Screen.width /8,Screen.width/8), string.Empty, switcheron )) {
 					director = true;
 					StartCoroutine(test1 ());
@@ -66,7 +65,7 @@ public class uberswitch13b : MonoBehaviour {
 		// GUI BUTTONS FOR PORTRAIT
 
 		else if(Screen.width <Screen.height){
-			if (showGUI == t) {
+			if (showGUI) {
 				if (GUI.Button (new Rect (Screen.width /1.087f - Screen.width / 1.15f, Screen.height / 2.58f,Screen.width /6,Screen.width /6), string.Empty, switcheron )) {
 					director = true;
 					StartCoroutine(test1 ());
@@ -94,10 +93,9 @@ public class uberswitch13b : MonoBehaviour {
 
 
 	public virtual IEnumerator test1(){
-		bool bwy =true;
 
 
-		if (director == bwy && warning1 == false) {
+		if (director && warning1 == false) {
 			int y = -1;
 
 
@@ -124,8 +122,7 @@ public class uberswitch13b : MonoBehaviour {
 
 
 	public virtual IEnumerator test2(){
-		bool bwy =true;
-		if (director == bwy && warning2 == false) {
+		if (director && warning2 == false) {
 			int y = -1;
 			Vector3 x = switch2.transform.localScale; x.x = y;
 			switch2.transform.localScale = x;
@@ -144,8 +141,7 @@ public class uberswitch13b : MonoBehaviour {
 
 
 	public virtual void test3(){
-		bool bwy =true;
-		if (director == bwy && warning3 == false) {
+		if (director && warning3 == false) {
 			switch3a.SetActiveRecursively (false);
 			switch3b.SetActiveRecursively (true);
 		}
@@ -159,8 +155,7 @@ public class uberswitch13b : MonoBehaviour {
 
 	public virtual IEnumerator test4()
 	{
-		bool bwy =true;
-		if (director == bwy && warning4 == false) {
+		if (director && warning4 == false) {
 			int y = 1;
 			Vector3 x = switch4.transform.localScale; x.x = y;
 			switch4.transform.localScale = x;
@@ -181,9 +176,8 @@ public class uberswitch13b : MonoBehaviour {
 
 	public virtual IEnumerator test5()
 	{
-		bool t = true;
 
-		if (director == t && warning5 == false) {
+		if (director && warning5 == false) {
 			
 			switch5.SetActiveRecursively (true);
 			switch5a.SetActiveRecursively (false);
@@ -201,8 +195,7 @@ public class uberswitch13b : MonoBehaviour {
 
 	public virtual IEnumerator test6()
 	{
-		bool t = true;
-		if (director == t && warning6 == false) {
+		if (director && warning6 == false) {
 			switch6.SetActiveRecursively (true);
 			switch6a.SetActiveRecursively (false);
 			yield return new WaitForSeconds (1);

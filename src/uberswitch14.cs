@@ -43,13 +43,12 @@ public class uberswitch14 : MonoBehaviour {
 	public virtual void OnGUI(){
 
 
-		bool t =true;
 
 		// GUI BUTTONS FOR LANDSCAPE
 
 		if(Screen.width>Screen.height){
 			// MASTER SWITCH 
-			if (director ==t && director1==t) {
+			if (director && director1) {
 				
 				if (GUI.Button (new Rect (Screen.width/1.087f - Screen.width/1.15f, Screen.height / 2.58f,Screen.width/8,Screen.width/8), string.Empty, switcheron )) {
 					director1 = false;
@@ -67,7 +66,7 @@ public class uberswitch14 : MonoBehaviour {
 					StartCoroutine(popper ());
 				}
 			}
-			else if(director ==t && director1 ==false){
+			else if(director && director1 ==false){
 				
 				if (GUI.Button (new Rect (Screen.width/1.087f - Screen.width/1.15f, Screen.height / 2.58f,Screen.width/8,Screen.width/8), string.Empty, switcheroff )) {
 					director = false;
@@ -102,7 +101,7 @@ public class uberswitch14 : MonoBehaviour {
 					StartCoroutine(popper ());
 				}
 			}
-			else if(director ==false && director1 ==t && GUI.Button (new Rect (Screen.width /1.087f - Screen.width /1.15f, Screen.height / 2.58f,Screen.width/8,Screen.width/8), string.Empty, switcheroff )) {
+			else if(director ==false && director1 && GUI.Button (new Rect (Screen.width /1.087f - Screen.width /1.15f, Screen.height / 2.58f,Screen.width/8,Screen.width/8), string.Empty, switcheroff )) {
 					director = true;
 					test1 ();
 					test2 ();
@@ -123,7 +122,7 @@ public class uberswitch14 : MonoBehaviour {
 
 		else if(Screen.width<Screen.height){
 			// MASTER SWITCH 
-			if (director ==t && director1==t) {
+			if (director && director1) {
 				if (GUI.Button (new Rect (Screen.width /1.087f - Screen.width /1.15f, Screen.height / 2.58f,Screen.width/6,Screen.width /6), string.Empty, switcheron )) {
 					director1 = false;
 					test1 ();
@@ -140,7 +139,7 @@ public class uberswitch14 : MonoBehaviour {
 					StartCoroutine(popper ());
 				}
 			}
-			else if(director ==t && director1 ==false){
+			else if(director && director1 ==false){
 				if (GUI.Button (new Rect (Screen.width/1.087f - Screen.width /1.15f, Screen.height / 2.58f,Screen.width /6,Screen.width /6), string.Empty, switcheroff )) {
 					director = false;
 					test1 ();
@@ -174,7 +173,7 @@ public class uberswitch14 : MonoBehaviour {
 					StartCoroutine(popper ());
 				}
 			}
-			else if(director ==false && director1 ==t && GUI.Button (new Rect (Screen.width /1.087f - Screen.width /1.15f, Screen.height / 2.58f,Screen.width/6,Screen.width /6), string.Empty, switcheroff )) {
+			else if(director ==false && director1 && GUI.Button (new Rect (Screen.width /1.087f - Screen.width /1.15f, Screen.height / 2.58f,Screen.width/6,Screen.width /6), string.Empty, switcheroff )) {
 				director = true;
 				test1 ();
 				test2 ();
@@ -194,15 +193,14 @@ public class uberswitch14 : MonoBehaviour {
 	
 	
 	public virtual void test1(){
-		bool t =true;
-		if (director == t && director1 == t && warning1 == false) {
+		if (director && director1 && warning1 == false) {
 		
 			int y = -1;
 			Vector3 x = switch1.transform.localScale; x.x = y;
 			switch1.transform.localScale = x;
 		
 		}
-		else if (director == t && director1 ==false && warning1 == false) {
+		else if (director && director1 ==false && warning1 == false) {
 		
 			int y = 1;
 			Vector3 x = switch1.transform.localScale; x.x = y;
@@ -216,7 +214,7 @@ public class uberswitch14 : MonoBehaviour {
 			switch1.transform.localScale = x;
 
 		}
-		else if (director == false && director1 ==t && warning1 == false) {
+		else if (director == false && director1 && warning1 == false) {
 		
 			int y = 1;
 			Vector3 x = switch1.transform.localScale; x.x = y;
@@ -225,15 +223,14 @@ public class uberswitch14 : MonoBehaviour {
 	}
 
 	public virtual void test2(){
-		bool t =true;
-		if (director == t && director1 == t && warning2 == false) {
+		if (director && director1 && warning2 == false) {
 			
 			int y = -1;
 			Vector3 x = switch2.transform.localScale; x.x = y;
 			switch2.transform.localScale = x;
 			
 		}
-		else if (director == t && director1 ==false && warning2 == false) {
+		else if (director && director1 ==false && warning2 == false) {
 			
 			int y = 1;
 			Vector3 x = switch2.transform.localScale; x.x = y;
@@ -247,7 +244,7 @@ public class uberswitch14 : MonoBehaviour {
 			switch2.transform.localScale = x;
 			
 		}
-		else if (director == false && director1 ==t && warning2 == false) {
+		else if (director == false && director1 && warning2 == false) {
 			
 			int y = 1;
 			Vector3 x = switch2.transform.localScale; x.x = y;
@@ -256,15 +253,14 @@ public class uberswitch14 : MonoBehaviour {
 	}
 	
 	public virtual void test3(){
-		bool t =true;
-		if (director == t && director1 == t && warning3 == false) {
+		if (director && director1 && warning3 == false) {
 			
 			int y = -1;
 			Vector3 x = switch3.transform.localScale; x.x = y;
 			switch3.transform.localScale = x;
 			
 		}
-		else if (director == t && director1 ==false && warning3 == false) {
+		else if (director && director1 ==false && warning3 == false) {
 			
 			int y = 1;
 			Vector3 x = switch3.transform.localScale; x.x = y;
@@ -278,7 +274,7 @@ public class uberswitch14 : MonoBehaviour {
 			switch3.transform.localScale = x;
 			
 		}
-		else if (director == false && director1 ==t && warning3 == false) {
+		else if (director == false && director1 && warning3 == false) {
 			
 			int y = 1;
 			Vector3 x = switch3.transform.localScale; x.x = y;
@@ -286,15 +282,14 @@ public class uberswitch14 : MonoBehaviour {
 		}
 	}
 	public virtual void test4(){
-		bool t =true;
-		if (director == t && director1 == t && warning4 == false) {
+		if (director && director1 && warning4 == false) {
 			
 			int y = -1;
 			Vector3 x = switch4.transform.localScale; x.x = y;
 			switch4.transform.localScale = x;
 			
 		}
-		else if (director == t && director1 ==false && warning4 == false) {
+		else if (director && director1 ==false && warning4 == false) {
 			
 			int y = 1;
 			Vector3 x = switch4.transform.localScale; x.x = y;
@@ -308,7 +303,7 @@ public class uberswitch14 : MonoBehaviour {
 			switch4.transform.localScale = x;
 			
 		}
-		else if (director == false && director1 ==t && warning4 == false) {
+		else if (director == false && director1 && warning4 == false) {
 			
 			int y = 1;
 			Vector3 x = switch4.transform.localScale; x.x = y;
@@ -316,15 +311,14 @@ public class uberswitch14 : MonoBehaviour {
 		}
 	}
 	public virtual void test5(){
-		bool t =true;
-		if (director == t && director1 == t && warning5 == false) {
+		if (director && director1 && warning5 == false) {
 			
 			float y = -0.9071131f;
 			Vector3 x = switch5.transform.localScale; x.x = y;
 			switch5.transform.localScale = x;
 			
 		}
-		else if (director == t && director1 ==false && warning5 == false) {
+		else if (director && director1 ==false && warning5 == false) {
 			
 			float y = 0.9071131f;
 			Vector3 x = switch5.transform.localScale; x.x = y;
@@ -338,7 +332,7 @@ public class uberswitch14 : MonoBehaviour {
 			switch5.transform.localScale = x;
 			
 		}
-		else if (director == false && director1 ==t && warning5 == false) {
+		else if (director == false && director1 && warning5 == false) {
 			
 			float y = 0.9071131f;
 			Vector3 x = switch5.transform.localScale; x.x = y;
@@ -347,15 +341,14 @@ public class uberswitch14 : MonoBehaviour {
 	}
 	
 	public virtual void test6(){
-		bool t =true;
-		if (director == t && director1 == t && warning6 == false) {
+		if (director && director1 && warning6 == false) {
 			
 			int y = -1;
 			Vector3 x = switch6.transform.localScale; x.x = y;
 			switch6.transform.localScale = x;
 			
 		}
-		else if (director == t && director1 ==false && warning6 == false) {
+		else if (director && director1 ==false && warning6 == false) {
 			
 			int y = 1;
 			Vector3 x = switch6.transform.localScale; x.x = y;
@@ -369,7 +362,7 @@ public class uberswitch14 : MonoBehaviour {
 			switch6.transform.localScale = x;
 			
 		}
-		else if (director == false && director1 ==t && warning6 == false) {
+		else if (director == false && director1 && warning6 == false) {
 			
 			int y = 1;
 			Vector3 x = switch6.transform.localScale; x.x = y;
@@ -379,15 +372,14 @@ public class uberswitch14 : MonoBehaviour {
 
 	
 	public virtual void test7(){
-		bool t =true;
-		if (director == t && director1 == t && warning7 == false) {
+		if (director && director1 && warning7 == false) {
 			
 			int y = -1;
 			Vector3 x = switch7.transform.localScale; x.x = y;
 			switch7.transform.localScale = x;
 			
 		}
-		else if (director == t && director1 ==false && warning7 == false) {
+		else if (director && director1 ==false && warning7 == false) {
 			
 			int y = 1;
 			Vector3 x = switch7.transform.localScale; x.x = y;
@@ -401,7 +393,7 @@ public class uberswitch14 : MonoBehaviour {
 			switch7.transform.localScale = x;
 			
 		}
-		else if (director == false && director1 ==t && warning7 == false) {
+		else if (director == false && director1 && warning7 == false) {
 			
 			int y = 1;
 			Vector3 x = switch7.transform.localScale; x.x = y;
@@ -409,15 +401,14 @@ public class uberswitch14 : MonoBehaviour {
 		}
 	}
 	public virtual void test8(){
-		bool t =true;
-		if (director == t && director1 == t && warning8 == false) {
+		if (director && director1 && warning8 == false) {
 			
 			float y = -0.9071131f;
 			Vector3 x = switch8.transform.localScale; x.x = y;
 			switch8.transform.localScale = x;
 			
 		}
-		else if (director == t && director1 ==false && warning8 == false) {
+		else if (director && director1 ==false && warning8 == false) {
 			
 			float y = 0.9071131f;
 			Vector3 x = switch8.transform.localScale; x.x = y;
@@ -431,7 +422,7 @@ public class uberswitch14 : MonoBehaviour {
 			switch8.transform.localScale = x;
 			
 		}
-		else if (director == false && director1 ==t && warning8 == false) {
+		else if (director == false && director1 && warning8 == false) {
 			
 			float y = 0.9071131f;
 			Vector3 x = switch8.transform.localScale; x.x = y;
@@ -440,15 +431,14 @@ public class uberswitch14 : MonoBehaviour {
 	}
 	
 	public virtual void test9(){
-		bool t =true;
-		if (director == t && director1 == t && warning9 == false) {
+		if (director && director1 && warning9 == false) {
 			switch9.SetActiveRecursively (false);
 			switch9b.SetActiveRecursively (true);
 			switch9x.SetActiveRecursively (true);
 			switch9xa.SetActiveRecursively (false);
 			
 		}
-		else if (director == t && director1 ==false && warning9 == false) {
+		else if (director && director1 ==false && warning9 == false) {
 			switch9.SetActiveRecursively (true);
 			switch9b.SetActiveRecursively (false);
 			switch9x.SetActiveRecursively (false);
@@ -461,7 +451,7 @@ public class uberswitch14 : MonoBehaviour {
 			switch9xa.SetActiveRecursively (false);
 			
 		}
-		else if (director == false && director1 ==t && warning9 == false) {
+		else if (director == false && director1 && warning9 == false) {
 			switch9.SetActiveRecursively (true);
 			switch9b.SetActiveRecursively (false);
 			switch9x.SetActiveRecursively (false);
@@ -472,15 +462,14 @@ public class uberswitch14 : MonoBehaviour {
 
 	public virtual void test10()
 	{
-		bool t = true;
 		
-		if (director == t && director1 == t && warning10 == false) {
+		if (director && director1 && warning10 == false) {
 			switch10.SetActiveRecursively (true);
 			switch10a.SetActiveRecursively (false);
 			
 			
 		}
-		else if (director == t && director1 == false && warning10 == false) {
+		else if (director && director1 == false && warning10 == false) {
 			switch10.SetActiveRecursively (false);
 			switch10a.SetActiveRecursively (true);
 		}
@@ -490,23 +479,22 @@ public class uberswitch14 : MonoBehaviour {
 			
 			
 		}
-		else if (director == false && director1 == t && warning10 == false) {
+		else if (director == false && director1 && warning10 == false) {
 			switch10.SetActiveRecursively (false);
 			switch10a.SetActiveRecursively (true);
 		}
 	}
 	public virtual void test11()
 	{
-		bool t = true;
 		
-		if (director == t && director1 == t && warning11 == false) {
+		if (director && director1 && warning11 == false) {
 			
 			switch11.SetActiveRecursively (true);
 			switch11a.SetActiveRecursively (false);
 			
 			
 		}
-		else if (director == t && director1 == false && warning11 == false) {
+		else if (director && director1 == false && warning11 == false) {
 			
 			switch11.SetActiveRecursively (false);
 			switch11a.SetActiveRecursively (true);
@@ -517,7 +505,7 @@ public class uberswitch14 : MonoBehaviour {
 			
 			
 		}
-		else if (director == false && director1 == t && warning11 == false) {
+		else if (director == false && director1 && warning11 == false) {
 			
 			switch11.SetActiveRecursively (false);
 			switch11a.SetActiveRecursively (true);

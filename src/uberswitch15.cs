@@ -25,7 +25,6 @@ using System.Collections;
 		public GameObject			switch8						;
 		public virtual void OnGUI ()
 	{
-		bool directortrue = true;
 		if (Screen.width > Screen.height) {
 			if (director != true) {
 				if (GUI.Button(
@@ -48,7 +47,7 @@ using System.Collections;
 						StartCoroutine(popper());
 
 			}
-			} else if (director == directortrue) {
+			} else if (director) {
 				if (GUI.Button(
 						new Rect (
 			-Screen.width / 8 + Screen.width / 1.15f + Screen.width / 1.087f - Screen.width / 1.15f,
@@ -91,7 +90,7 @@ using System.Collections;
 						StartCoroutine(popper());
 
 			}
-			} else if (director == directortrue) {
+			} else if (director) {
 				if (GUI.Button(
 						new Rect (
 			-Screen.width / 6 + Screen.width / 1.15f + Screen.width / 1.087f - Screen.width / 1.15f,
@@ -117,8 +116,7 @@ using System.Collections;
 	} 	
 		public virtual IEnumerator test1()
 		{
-		bool directortrue = true;
-		if (director == directortrue) {
+		if (director) {
 			if(warning1 != true){
 			int variable1 = -1;
 			Vector3 vector1n = switch1.transform.localScale;
@@ -139,8 +137,7 @@ using System.Collections;
 	}
 	public virtual IEnumerator test2()
 	{
-		bool directortrue = true;
-		if (director == directortrue) {
+		if (director) {
 			if(warning2 != true){
 				int variable1 = -1;
 				Vector3 vector1n = switch2.transform.localScale ;
@@ -161,8 +158,7 @@ using System.Collections;
 	}
 	public virtual IEnumerator test3()
 		{
-		bool directortrue = true;
-		if (director == directortrue) {
+		if (director) {
 			if(warning3 != true){
 				int variable1 = -1;
 				Vector3 vector1n = switch3.transform.localScale;
@@ -184,8 +180,7 @@ using System.Collections;
 		}
 			public virtual IEnumerator test4()
 		{
-		bool directortrue = true;
-			if (director == directortrue) {
+			if (director) {
 				if (warning4 != true) {
 					int variable1 = -1;
 					Vector3 vector1n = switch4.transform.localScale;
@@ -206,8 +201,7 @@ using System.Collections;
 		
 		public virtual IEnumerator test5()
 		{
-		bool directortrue = true;
-			if (director == directortrue) {
+			if (director) {
 				
 				if (warning5 != true) {
 					int variable1 = -1;
@@ -229,8 +223,7 @@ using System.Collections;
 	
 		public virtual IEnumerator test6()
 		{
-		bool directortrue = true;
-		if (director == directortrue) {
+		if (director) {
 			if(warning6 != true){
 				int variable1 = -1;
 				Vector3 vector1n = switch6.transform.localScale ;
@@ -251,8 +244,7 @@ using System.Collections;
 		}
 				public virtual IEnumerator test7()
 		{
-	bool directortrue = true;
-	if (director == directortrue) {
+	if (director) {
 				if (warning7 != true) {
 					int variable1 = 1;
 					Vector3 vector1n = switch7.transform.localScale;
@@ -273,8 +265,7 @@ using System.Collections;
 
 		public virtual IEnumerator test8()
 		{
-		bool directortrue = true;
-			if (director == directortrue) {
+			if (director) {
 				if (warning8 != true) {
 					int variable1 = -1;
 					Vector3 vector1n = switch8.transform.localScale;

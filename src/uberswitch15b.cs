@@ -46,9 +46,8 @@ using System.Collections;
 		public GameObject			switch_l4					;
 		public virtual void OnGUI ()
 		{
-		bool directortrue = true;
 		if (Screen.width > Screen.height) {
-			if (director == directortrue && director1 == directortrue) {
+			if (director && director1) {
 				
 				if (GUI.Button (
 						new Rect (
@@ -73,7 +72,7 @@ using System.Collections;
 					test12();
 				StartCoroutine(popper());
 				}
-			} else if (director == directortrue && director1 != true) {
+			} else if (director && director1 != true) {
 				if (GUI.Button (
 						new Rect (
 								-Screen.width / 8 + Screen.width / 1.15f + Screen.width / 1.087f - Screen.width / 1.15f,
@@ -121,7 +120,7 @@ using System.Collections;
 					test12();
 				StartCoroutine(popper());
 				}
-			} else if (director != true && director1 == directortrue) {
+			} else if (director != true && director1) {
 				if (GUI.Button (
 						new Rect (
 								-Screen.width / 8 - 7 * Screen.width / 80 / 5 + Screen.width / 1.15f + Screen.width / 1.087f - Screen.width / 1.15f,
@@ -148,7 +147,7 @@ using System.Collections;
 			}
 
 		} else if (Screen.width < Screen.height) {
-				if (director == directortrue && director1 == directortrue) {
+				if (director && director1) {
 				if (GUI.Button (
 						new Rect (
 								-Screen.width / 6 + Screen.width / 1.15f + Screen.width / 1.087f - Screen.width / 1.15f,
@@ -172,7 +171,7 @@ using System.Collections;
 					test12();
 					StartCoroutine(popper());
 				}
-			} else if (director == directortrue && director1 != true) {
+			} else if (director && director1 != true) {
 				if (GUI.Button (
 						new Rect (
 								-Screen.width / 6 + Screen.width / 1.15f + Screen.width / 1.087f - Screen.width / 1.15f,
@@ -220,7 +219,7 @@ using System.Collections;
 					test12();
 				StartCoroutine(popper());
 				}
-			} else if (director != true && director1 == directortrue) {
+			} else if (director != true && director1) {
 				if (GUI.Button (
 						new Rect (
 								-Screen.width / 6 - 10 * Screen.width / 220 / 5 + Screen.width / 1.15f + Screen.width / 1.087f - Screen.width / 1.15f,
@@ -250,13 +249,12 @@ using System.Collections;
 	} 	
 	public virtual void test1()
 		{
-		bool directortrue = true;
-			if (director == directortrue && director1 == directortrue && warning1 != true) {
+			if (director && director1 && warning1 != true) {
 				int variable1 = -1;
 				Vector3 vector1n = switch_a.transform.localScale ;
 				vector1n.x = variable1;
 				switch_a.transform.localScale = vector1n;
-			} else if (director == directortrue && director1 != true && warning1 != true) {
+			} else if (director && director1 != true && warning1 != true) {
 				int variable7 = 1;
 				Vector3 vector7n = switch_a.transform.localScale ;
 				vector7n.x = variable7;
@@ -266,7 +264,7 @@ using System.Collections;
 				Vector3 vector11n = switch_a.transform.localScale ;
 				vector11n.x = variable11;
 				switch_a.transform.localScale = vector11n ;
-			} else if (director != true && director1 == directortrue && warning1 != true) {
+			} else if (director != true && director1 && warning1 != true) {
 				int variable9 = 1;
 				Vector3 vector9n = switch_a.transform.localScale;
 				vector9n.x = variable9;
@@ -275,13 +273,12 @@ using System.Collections;
 		}
 		public virtual void test2()
 		{
-		bool directortrue = true;
-			if (director == directortrue && director1 == directortrue && warning2 != true) {
+			if (director && director1 && warning2 != true) {
 				int variable1 = -1;
 				Vector3 vector1n = switch_b.transform.localScale;
 				vector1n.x = variable1;
 				switch_b.transform.localScale = vector1n;
-			} else if (director == directortrue && director1 != true && warning2 != true) {
+			} else if (director && director1 != true && warning2 != true) {
 				int variable7 = 1;
 				Vector3 vector7n = switch_b.transform.localScale ;
 				vector7n.x = variable7;
@@ -291,7 +288,7 @@ using System.Collections;
 				Vector3 vector11n = switch_b.transform.localScale;
 				vector11n.x = variable11;
 				switch_b.transform.localScale = vector11n ;
-			} else if (director != true && director1 == directortrue && warning2 != true) {
+			} else if (director != true && director1 && warning2 != true) {
 				int variable9 = 1;
 				Vector3 vector9n = switch_b.transform.localScale;
 				vector9n.x = variable9;
@@ -300,13 +297,12 @@ using System.Collections;
 		}
 		public virtual void test3()
 		{
-		bool directortrue = true;
-			if (director == directortrue && director1 == directortrue && warning3 != true) {
+			if (director && director1 && warning3 != true) {
 				int variable1 = -1;
 				Vector3 vector1n = switch_c.transform.localScale;
 				vector1n.x = variable1;
 				switch_c.transform.localScale = vector1n;
-			} else if (director == directortrue && director1 != true && warning3 != true) {
+			} else if (director && director1 != true && warning3 != true) {
 				int variable7 = 1;
 				Vector3 vector7n = switch_c.transform.localScale;
 				vector7n.x = variable7;
@@ -316,7 +312,7 @@ using System.Collections;
 				Vector3 vector11n = switch_c.transform.localScale;
 				vector11n.x = variable11;
 				switch_c.transform.localScale = vector11n ;
-			} else if (director != true && director1 == directortrue && warning3 != true) {
+			} else if (director != true && director1 && warning3 != true) {
 				int variable9 = 1;
 				Vector3 vector9n = switch_c.transform.localScale;
 				vector9n.x = variable9;
@@ -325,13 +321,12 @@ using System.Collections;
 		}
 		public virtual void test4()
 		{
-		bool directortrue = true;
-			if (director == directortrue && director1 == directortrue && warning4 != true) {
+			if (director && director1 && warning4 != true) {
 				int variable1 = -1;
 				Vector3 vector1n = switch_d.transform.localScale;
 				vector1n.x = variable1;
 				switch_d.transform.localScale = vector1n;
-			} else if (director == directortrue && director1 != true && warning4 != true) {
+			} else if (director && director1 != true && warning4 != true) {
 				int variable7 = 1;
 				Vector3 vector7n = switch_d.transform.localScale;
 				vector7n.x = variable7;
@@ -341,7 +336,7 @@ using System.Collections;
 				Vector3 vector11n = switch_d.transform.localScale;
 				vector11n.x = variable11;
 				switch_d.transform.localScale = vector11n ;
-			} else if (director != true && director1 == directortrue && warning4 != true) {
+			} else if (director != true && director1 && warning4 != true) {
 				int variable9 = 1;
 				Vector3 vector9n = switch_d.transform.localScale;
 				vector9n.x = variable9;
@@ -350,97 +345,91 @@ using System.Collections;
 		}
 		public virtual void test5()
 		{
-		bool directortrue = true;
-			if (director == directortrue && director1 == directortrue && warning5 != true) {
+			if (director && director1 && warning5 != true) {
 				switch_e1.SetActiveRecursively(true);
 				switch_e2.SetActiveRecursively(false);
-			} else if (director == directortrue && director1 != true && warning5 != true) {
+			} else if (director && director1 != true && warning5 != true) {
 				switch_e1.SetActiveRecursively(false);
 				switch_e2.SetActiveRecursively(true);
 			} else if (director != true && director1 != true && warning5 != true) {
 				switch_e1.SetActiveRecursively(true);
 				switch_e2.SetActiveRecursively(false);
-			} else if (director != true && director1 == directortrue && warning5 != true) {
+			} else if (director != true && director1 && warning5 != true) {
 				switch_e1.SetActiveRecursively(false);
 				switch_e2.SetActiveRecursively(true);
 			}
 		}
 		public virtual void test6()
 		{
-		bool directortrue = true;
-			if (director == directortrue && director1 == directortrue && warning6 != true) {
+			if (director && director1 && warning6 != true) {
 				switch_f1.SetActiveRecursively(true);
 				switch_f2.SetActiveRecursively(false);
-			} else if (director == directortrue && director1 != true && warning6 != true) {
+			} else if (director && director1 != true && warning6 != true) {
 				switch_f1.SetActiveRecursively(false);
 				switch_f2.SetActiveRecursively(true);
 			} else if (director != true && director1 != true && warning6 != true) {
 				switch_f1.SetActiveRecursively(true);
 				switch_f2.SetActiveRecursively(false);
-			} else if (director != true && director1 == directortrue && warning6 != true) {
+			} else if (director != true && director1 && warning6 != true) {
 				switch_f1.SetActiveRecursively(false);
 				switch_f2.SetActiveRecursively(true);
 			}
 		}
 		public virtual void test7()
 		{
-		bool directortrue = true;
-			if (director == directortrue && director1 == directortrue && warning7 != true) {
+			if (director && director1 && warning7 != true) {
 				switch_g1.SetActiveRecursively(true);
 				switch_g2.SetActiveRecursively(false);
-			} else if (director == directortrue && director1 != true && warning7 != true) {
+			} else if (director && director1 != true && warning7 != true) {
 				switch_g1.SetActiveRecursively(false);
 				switch_g2.SetActiveRecursively(true);
 			} else if (director != true && director1 != true && warning7 != true) {
 				switch_g1.SetActiveRecursively(true);
 				switch_g2.SetActiveRecursively(false);
-			} else if (director != true && director1 == directortrue && warning7 != true) {
+			} else if (director != true && director1 && warning7 != true) {
 				switch_g1.SetActiveRecursively(false);
 				switch_g2.SetActiveRecursively(true);
 			}
 		}
 		public virtual void test8()
 		{
-		bool directortrue = true;
-			if (director == directortrue && director1 == directortrue && warning8 != true) {
+			if (director && director1 && warning8 != true) {
 				switch_h1.SetActiveRecursively(true);
 				switch_h2.SetActiveRecursively(false);
-			} else if (director == directortrue && director1 != true && warning8 != true) {
+			} else if (director && director1 != true && warning8 != true) {
 				switch_h1.SetActiveRecursively(false);
 				switch_h2.SetActiveRecursively(true);
 			} else if (director != true && director1 != true && warning8 != true) {
 				switch_h1.SetActiveRecursively(true);
 				switch_h2.SetActiveRecursively(false);
-			} else if (director != true && director1 == directortrue && warning8 != true) {
+			} else if (director != true && director1 && warning8 != true) {
 				switch_h1.SetActiveRecursively(false);
 				switch_h2.SetActiveRecursively(true);
 			}
 		}
 		public virtual void test9()
 		{
-		bool directortrue = true;
-			if (director == directortrue && director1 == directortrue && warning9 != true) {
+			if (director && director1 && warning9 != true) {
 				switch_i1.SetActiveRecursively(false);
 				switch_i2.SetActiveRecursively(true);
-			} else if (director == directortrue && director1 != true && warning9 != true) {
+			} else if (director && director1 != true && warning9 != true) {
 				switch_i1.SetActiveRecursively(true);
 				switch_i2.SetActiveRecursively(false);
 			} else if (director != true && director1 != true && warning9 != true) {
 				switch_i1.SetActiveRecursively(false);
 				switch_i2.SetActiveRecursively(true);
-			} else if (director != true && director1 == directortrue && warning9 != true) {
+			} else if (director != true && director1 && warning9 != true) {
 				switch_i1.SetActiveRecursively(true);
 				switch_i2.SetActiveRecursively(false);
 			}
 		}
 		public virtual void test10()
 		{
-		bool directortrue = true;
-			if (director == directortrue && director1 == directortrue && warning10 != true) {
+			if (director && director1 && warning10 != true) {
 				switch_j1.SetActiveRecursively(true);
 				switch_j2.SetActiveRecursively(false);
 				switch_j3.SetActiveRecursively(true);
-			} else if (director == directortrue && director1 != true && warning10 != true) {
+			} else if (director && director1 != true && warning10 != true) {
 				switch_j1.SetActiveRecursively(false);
 				switch_j2.SetActiveRecursively(true);
 				switch_j3.SetActiveRecursively(false);
@@ -448,7 +437,7 @@ using System.Collections;
 				switch_j1.SetActiveRecursively(true);
 				switch_j2.SetActiveRecursively(false);
 				switch_j3.SetActiveRecursively(true);
-			} else if (director != true && director1 == directortrue && warning10 != true) {
+			} else if (director != true && director1 && warning10 != true) {
 				switch_j1.SetActiveRecursively(false);
 				switch_j2.SetActiveRecursively(true);
 				switch_j3.SetActiveRecursively(false);
@@ -456,12 +445,11 @@ using System.Collections;
 		}
 		public virtual void test11()
 		{
-		bool directortrue = true;
-			if (director == directortrue && director1 == directortrue && warning11 != true) {
+			if (director && director1 && warning11 != true) {
 				switch_k1.SetActiveRecursively(true);
 				switch_k2.SetActiveRecursively(false);
 				switch_k3.SetActiveRecursively(true);
-			} else if (director == directortrue && director1 != true && warning11 != true) {
+			} else if (director && director1 != true && warning11 != true) {
 				switch_k1.SetActiveRecursively(false);
 				switch_k2.SetActiveRecursively(true);
 				switch_k3.SetActiveRecursively(false);
@@ -469,7 +457,7 @@ using System.Collections;
 				switch_k1.SetActiveRecursively(true);
 				switch_k2.SetActiveRecursively(false);
 				switch_k3.SetActiveRecursively(true);
-			} else if (director != true && director1 == directortrue && warning11 != true) {
+			} else if (director != true && director1 && warning11 != true) {
 				switch_k1.SetActiveRecursively(false);
 				switch_k2.SetActiveRecursively(true);
 				switch_k3.SetActiveRecursively(false);
@@ -477,13 +465,12 @@ using System.Collections;
 		}
 		public virtual void test12()
 		{
-		bool directortrue = true;
-			if (director == directortrue && director1 == directortrue && warning12 != true) {
+			if (director && director1 && warning12 != true) {
 				switch_l1.SetActiveRecursively(true);
 				switch_l2.SetActiveRecursively(false);
 				switch_l3.SetActiveRecursively(true);
 				switch_l4.SetActiveRecursively(false);
-			} else if (director == directortrue && director1 != true && warning12 != true) {
+			} else if (director && director1 != true && warning12 != true) {
 				switch_l1.SetActiveRecursively(false);
 				switch_l2.SetActiveRecursively(true);
 				switch_l3.SetActiveRecursively(false);
@@ -493,7 +480,7 @@ using System.Collections;
 				switch_l2.SetActiveRecursively(false);
 				switch_l3.SetActiveRecursively(false);
 				switch_l4.SetActiveRecursively(true);
-			} else if (director != true && director1 == directortrue && warning12 != true) {
+			} else if (director != true && director1 && warning12 != true) {
 				switch_l1.SetActiveRecursively(false);
 				switch_l2.SetActiveRecursively(false);
 				switch_l3.SetActiveRecursively(false);

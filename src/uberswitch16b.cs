@@ -5,9 +5,8 @@ using System.Collections;
 [Serializable()]
 public class uberswitch16b : MonoBehaviour {
 	public virtual void OnGUI() {
-				var moo=true;
 		if(Screen.width>Screen.height) {
-			if(director==moo&&director1==moo){ 
+			if(director&&director1){ 
 				if (GUI.Button (new Rect(Screen.width/1.087f-Screen.width/1.15f,Screen.height/2.58f,Screen.width/8,Screen.width/8), "", switcheron)){
 			director1=false;
 		  	this.test1 ();
@@ -30,7 +29,7 @@ public class uberswitch16b : MonoBehaviour {
 	 		StartCoroutine(popper());
 				}
 			}
-			else if(director==moo&&director1==false){
+			else if(director&&director1==false){
 				if (GUI.Button (new Rect(Screen.width/1.087f-Screen.width/1.15f,Screen.height/2.58f,Screen.width/8,Screen.width/8), "", switcheroff)){
 			director=false;
 		  	this.test1 ();
@@ -76,7 +75,7 @@ public class uberswitch16b : MonoBehaviour {
 	 		StartCoroutine(popper());
 				}
 			}
-			else if(director==false&&director1==moo){ if (GUI.Button (new Rect(Screen.width/1.087f-Screen.width/1.15f,Screen.height/2.58f,Screen.width/8,Screen.width/8), "", switcheroff)){
+			else if(director==false&&director1){ if (GUI.Button (new Rect(Screen.width/1.087f-Screen.width/1.15f,Screen.height/2.58f,Screen.width/8,Screen.width/8), "", switcheroff)){
 			director=true;
 					this.test1 ();
 					this.test2 ();
@@ -100,7 +99,7 @@ public class uberswitch16b : MonoBehaviour {
 			}
 		}
 		else if(Screen.width<Screen.height){
-    if(director==moo&&director1==moo){ 
+    if(director&&director1){ 
 				if (GUI.Button (new Rect(Screen.width/1.087f-Screen.width/1.15f,Screen.height/2.58f,Screen.width/6,Screen.width/6), "", switcheron)){
 			director1=false;
 					this.test1 ();
@@ -123,7 +122,7 @@ public class uberswitch16b : MonoBehaviour {
 	 		StartCoroutine(popper());
 				}
 			}
-			else if(director==moo&&director1==false){
+			else if(director&&director1==false){
 				if (GUI.Button (new Rect(Screen.width/1.087f-Screen.width/1.15f,Screen.height/2.58f,Screen.width/6,Screen.width/6), "", switcheroff)){
 			director=false;
 		  	this.test1 ();
@@ -169,7 +168,7 @@ public class uberswitch16b : MonoBehaviour {
 	 		StartCoroutine(popper());
 				}
 			}
-			else if(director==false&&director1==moo){ if (GUI.Button (new Rect(Screen.width/1.087f-Screen.width/1.15f,Screen.height/2.58f,Screen.width/6,Screen.width/6), "", switcheroff)){
+			else if(director==false&&director1){ if (GUI.Button (new Rect(Screen.width/1.087f-Screen.width/1.15f,Screen.height/2.58f,Screen.width/6,Screen.width/6), "", switcheroff)){
 			director=true;
 					this.test1 ();
 					this.test2 ();
@@ -194,13 +193,12 @@ public class uberswitch16b : MonoBehaviour {
 		}
 	}
 		public virtual void test1(){
-						var moo=true;
-						if (director==moo&&director1==moo&&warning1==false){
+						if (director&&director1&&warning1==false){
 				switch_a1.SetActiveRecursively(false);
 				switch_a2.SetActiveRecursively(true);
 				switch_a3.SetActiveRecursively(false);
 			}
-			else if(director==moo&&director1==false&&warning1==false){
+			else if(director&&director1==false&&warning1==false){
 				switch_a1.SetActiveRecursively(true);
 				switch_a2.SetActiveRecursively(false);
 				switch_a3.SetActiveRecursively(false);
@@ -210,19 +208,18 @@ public class uberswitch16b : MonoBehaviour {
 				switch_a2.SetActiveRecursively(true);
 				switch_a3.SetActiveRecursively(false);
 			}
-			else if(director==false&&director1==moo&&warning1==false){
+			else if(director==false&&director1&&warning1==false){
 				switch_a1.SetActiveRecursively(false);
 				switch_a2.SetActiveRecursively(false);
 				switch_a3.SetActiveRecursively(true);
 			}
 		}
 		public virtual void test2(){
-			var moo=true;
-						if (director==moo&&director1==moo&&warning2==false){
+						if (director&&director1&&warning2==false){
 				switch_b1.SetActiveRecursively(true);
 				switch_b2.SetActiveRecursively(false);
 			}
-			else if(director==moo&&director1==false&&warning2==false){
+			else if(director&&director1==false&&warning2==false){
 				switch_b1.SetActiveRecursively(false);
 				switch_b2.SetActiveRecursively(true);
 			}
@@ -230,17 +227,17 @@ public class uberswitch16b : MonoBehaviour {
 				switch_b1.SetActiveRecursively(true);
 				switch_b2.SetActiveRecursively(false);
 			}
-			else if(director==false&&director1==moo&&warning2==false){
+			else if(director==false&&director1&&warning2==false){
 				switch_b1.SetActiveRecursively(false);
 				switch_b2.SetActiveRecursively(true);
 			}
 		}
-		public virtual void test3(){	var moo=true;
-						if (director==moo&&director1==moo&&warning3==false){
+		public virtual void test3(){
+						if (director&&director1&&warning3==false){
 				switch_c1.SetActiveRecursively(true);
 				switch_c2.SetActiveRecursively(false);
 			}
-			else if(director==moo&&director1==false&&warning3==false){
+			else if(director&&director1==false&&warning3==false){
 				switch_c1.SetActiveRecursively(false);
 				switch_c2.SetActiveRecursively(true);
 			}
@@ -248,19 +245,18 @@ public class uberswitch16b : MonoBehaviour {
 				switch_c1.SetActiveRecursively(true);
 				switch_c2.SetActiveRecursively(false);
 			}
-			else if(director==false&&director1==moo&&warning3==false){
+			else if(director==false&&director1&&warning3==false){
 				switch_c1.SetActiveRecursively(false);
 				switch_c2.SetActiveRecursively(true);
 			}
 		}
 		public virtual void test4(){
-			var moo=true;
-						if (director==moo&&director1==moo&&warning4==false){
+						if (director&&director1&&warning4==false){
 				Vector3 Scale = switch_d.transform.localScale;
 				Scale.x = -1;
 				switch_d.transform.localScale = Scale;
 			}
-			else if(director==moo&&director1==false&&warning4==false){
+			else if(director&&director1==false&&warning4==false){
 				Vector3 Scale2 = switch_d.transform.localScale;
 				Scale2.x = 1;
 				switch_d.transform.localScale = Scale2;
@@ -270,20 +266,19 @@ public class uberswitch16b : MonoBehaviour {
 				Scale3.x = -1;
 				switch_d.transform.localScale = Scale3;
 			}
-			else if(director==false&&director1==moo&&warning4==false){
+			else if(director==false&&director1&&warning4==false){
 				Vector3 Scale4 = switch_d.transform.localScale;
 				Scale4.x = 1;
 				switch_d.transform.localScale = Scale4;
 			}
 		}
 		public virtual void test5(){
-						var moo=true;
-						if (director==moo&&director1==moo&&warning5==false){
+						if (director&&director1&&warning5==false){
 				Vector3 Scale5 = switch_e.transform.localScale;
 				Scale5.x = -1;
 				switch_e.transform.localScale = Scale5;
 			}
-			else if(director==moo&&director1==false&&warning5==false){
+			else if(director&&director1==false&&warning5==false){
 				Vector3 Scale6 = switch_e.transform.localScale;
 				Scale6.x = 1;
 				switch_e.transform.localScale = Scale6;
@@ -293,20 +288,19 @@ public class uberswitch16b : MonoBehaviour {
 				Scale7.x = -1;
 				switch_e.transform.localScale = Scale7;
 			}
-			else if(director==false&&director1==moo&&warning5==false){
+			else if(director==false&&director1&&warning5==false){
 				Vector3 Scale8 = switch_e.transform.localScale;
 				Scale8.x = 1;
 				switch_e.transform.localScale = Scale8;
 			}
 		}
 		public virtual void test6(){
-						var moo=true;
-						if (director==moo&&director1==moo&&warning6==false){
+						if (director&&director1&&warning6==false){
 				Vector3 Scale9 = switch_f.transform.localScale;
 				Scale9.x = -1;
 				switch_f.transform.localScale = Scale9;
 			}
-			else if(director==moo&&director1==false&&warning6==false){
+			else if(director&&director1==false&&warning6==false){
 				Vector3 Scale10 = switch_f.transform.localScale;
 				Scale10.x = 1;
 				switch_f.transform.localScale = Scale10;
@@ -316,19 +310,18 @@ public class uberswitch16b : MonoBehaviour {
 				Scale11.x = -1;
 				switch_f.transform.localScale = Scale11;
 			}
-			else if(director==false&&director1==moo&&warning6==false){
+			else if(director==false&&director1&&warning6==false){
 				Vector3 Scale12 = switch_f.transform.localScale;
 				Scale12.x = 1;
 				switch_f.transform.localScale = Scale12;
 			}
 		}
 		public virtual void test7(){
-			var moo=true;
-				if (director==moo&&director1==moo&&warning7==false){
+				if (director&&director1&&warning7==false){
 				switch_g1.SetActiveRecursively(true);
 				switch_g2.SetActiveRecursively(false);
 			}
-			else if(director==moo&&director1==false&&warning7==false){
+			else if(director&&director1==false&&warning7==false){
 				switch_g1.SetActiveRecursively(false);
 				switch_g2.SetActiveRecursively(true);
 			}
@@ -336,18 +329,17 @@ public class uberswitch16b : MonoBehaviour {
 				switch_g1.SetActiveRecursively(true);
 				switch_g2.SetActiveRecursively(false);
 			}
-			else if(director==false&&director1==moo&&warning7==false){
+			else if(director==false&&director1&&warning7==false){
 				switch_g1.SetActiveRecursively(false);
 				switch_g2.SetActiveRecursively(true);
 			}
 		}
 		public virtual void test8(){
-						var moo=true;
-						if (director==moo&&director1==moo&&warning8==false){
+						if (director&&director1&&warning8==false){
 				switch_h1.SetActiveRecursively(true);
 				switch_h2.SetActiveRecursively(false);
 			}
-			else if(director==moo&&director1==false&&warning8==false){
+			else if(director&&director1==false&&warning8==false){
 				switch_h1.SetActiveRecursively(false);
 				switch_h2.SetActiveRecursively(true);
 			}
@@ -355,19 +347,18 @@ public class uberswitch16b : MonoBehaviour {
 				switch_h1.SetActiveRecursively(true);
 				switch_h2.SetActiveRecursively(false);
 			}
-			else if(director==false&&director1==moo&&warning8==false){
+			else if(director==false&&director1&&warning8==false){
 				switch_h1.SetActiveRecursively(false);
 				switch_h2.SetActiveRecursively(true);
 			}
 		}
 		public virtual void test9(){
-						var moo=true;
-						if (director==moo&&director1==moo&&warning9==false){
+						if (director&&director1&&warning9==false){
 				Vector3 Scale13 = switch_i.transform.localScale;
 				Scale13.x = -1;
 				switch_i.transform.localScale = Scale13;
 			}
-			else if(director==moo&&director1==false&&warning9==false){
+			else if(director&&director1==false&&warning9==false){
 				Vector3 Scale14 = switch_i.transform.localScale;
 				Scale14.x = 1;
 				switch_i.transform.localScale = Scale14;
@@ -377,20 +368,19 @@ public class uberswitch16b : MonoBehaviour {
 				Scale15.x = -1;
 				switch_i.transform.localScale = Scale15;
 			}
-			else if(director==false&&director1==moo&&warning9==false){
+			else if(director==false&&director1&&warning9==false){
 				Vector3 Scale16 = switch_i.transform.localScale;
 				Scale16.x = 1;
 				switch_i.transform.localScale = Scale16;
 			}
 		}
 		public virtual void test10(){
-						var moo=true;
-						if (director==moo&&director1==moo&&warning10==false){
+						if (director&&director1&&warning10==false){
 				Vector3 Scale17 = switch_j.transform.localScale;
 				Scale17.x = -1;
 				switch_j.transform.localScale = Scale17;
 			}
-			else if(director==moo&&director1==false&&warning10==false){
+			else if(director&&director1==false&&warning10==false){
 				Vector3 Scale18 = switch_j.transform.localScale;
 				Scale18.x = 1;
 				switch_j.transform.localScale = Scale18;
@@ -400,19 +390,18 @@ public class uberswitch16b : MonoBehaviour {
 				Scale19.x = -1;
 				switch_j.transform.localScale = Scale19;
 			}
-			else if(director==false&&director1==moo&&warning10==false){
+			else if(director==false&&director1&&warning10==false){
 				Vector3 Scale20 = switch_j.transform.localScale;
 				Scale20.x = 1;
 				switch_j.transform.localScale = Scale20;
 			}
 		}
 		public virtual void test11(){
-						var moo=true;
-						if (director==moo&&director1==moo&&warning11==false){
+						if (director&&director1&&warning11==false){
 				switch_k1.SetActiveRecursively(true);
 				switch_k2.SetActiveRecursively(false);
 			}
-			else if(director==moo&&director1==false&&warning11==false){
+			else if(director&&director1==false&&warning11==false){
 				switch_k1.SetActiveRecursively(false);
 				switch_k2.SetActiveRecursively(true);
 			}
@@ -420,17 +409,17 @@ public class uberswitch16b : MonoBehaviour {
 				switch_k1.SetActiveRecursively(true);
 				switch_k2.SetActiveRecursively(false);
 			}
-			else if(director==false&&director1==moo&&warning11==false){
+			else if(director==false&&director1&&warning11==false){
 				switch_k1.SetActiveRecursively(false);
 				switch_k2.SetActiveRecursively(true);
 			}
 		}
-		public virtual void test12(){	var moo=true;
-						if (director==moo&&director1==moo&&warning12==false){
+		public virtual void test12(){
+						if (director&&director1&&warning12==false){
 				switch_l1.SetActiveRecursively(true);
 				switch_l2.SetActiveRecursively(false);
 			}
-			else if(director==moo&&director1==false&&warning12==false){
+			else if(director&&director1==false&&warning12==false){
 				switch_l1.SetActiveRecursively(false);
 				switch_l2.SetActiveRecursively(true);
 			}
@@ -438,18 +427,17 @@ public class uberswitch16b : MonoBehaviour {
 				switch_l1.SetActiveRecursively(true);
 				switch_l2.SetActiveRecursively(false);
 			}
-			else if(director==false&&director1==moo&&warning12==false){
+			else if(director==false&&director1&&warning12==false){
 				switch_l1.SetActiveRecursively(false);
 				switch_l2.SetActiveRecursively(true);
 			}
 		}
 		public virtual void test13(){
-						var moo=true;
-						if (director==moo&&director1==moo&&warning13==false){
+						if (director&&director1&&warning13==false){
 				switch_m1.SetActiveRecursively(true);
 				switch_m2.SetActiveRecursively(false);
 			}
-			else if(director==moo&&director1==false&&warning13==false){
+			else if(director&&director1==false&&warning13==false){
 				switch_m1.SetActiveRecursively(false);
 				switch_m2.SetActiveRecursively(true);
 			}
@@ -457,18 +445,17 @@ public class uberswitch16b : MonoBehaviour {
 				switch_m1.SetActiveRecursively(true);
 				switch_m2.SetActiveRecursively(false);
 			}
-			else if(director==false&&director1==moo&&warning13==false){
+			else if(director==false&&director1&&warning13==false){
 				switch_m1.SetActiveRecursively(false);
 				switch_m2.SetActiveRecursively(true);
 			}
 		}
 		public virtual void test14(){
-						var moo=true;
-						if (director==moo&&director1==moo&&warning14==false){
+						if (director&&director1&&warning14==false){
 				switch_n1.SetActiveRecursively(true);
 				switch_n2.SetActiveRecursively(false);
 			}
-			else if(director==moo&&director1==false&&warning14==false){
+			else if(director&&director1==false&&warning14==false){
 				switch_n1.SetActiveRecursively(false);
 				switch_n2.SetActiveRecursively(true);
 			}
@@ -476,18 +463,17 @@ public class uberswitch16b : MonoBehaviour {
 				switch_n1.SetActiveRecursively(true);
 				switch_n2.SetActiveRecursively(false);
 			}
-			else if(director==false&&director1==moo&&warning14==false){
+			else if(director==false&&director1&&warning14==false){
 				switch_n1.SetActiveRecursively(false);
 				switch_n2.SetActiveRecursively(true);
 			}
 		} 
 		public virtual void test15(){
-						var moo=true;
-						if (director==moo&&director1==moo&&warning15==false){
+						if (director&&director1&&warning15==false){
 				switch_o1.SetActiveRecursively(true);
 				switch_o2.SetActiveRecursively(false);
 			}
-			else if(director==moo&&director1==false&&warning15==false){
+			else if(director&&director1==false&&warning15==false){
 				switch_o1.SetActiveRecursively(false);
 				switch_o2.SetActiveRecursively(true);
 			}
@@ -495,18 +481,17 @@ public class uberswitch16b : MonoBehaviour {
 				switch_o1.SetActiveRecursively(true);
 				switch_o2.SetActiveRecursively(false);
 			}
-			else if(director==false&&director1==moo&&warning15==false){
+			else if(director==false&&director1&&warning15==false){
 				switch_o1.SetActiveRecursively(false);
 				switch_o2.SetActiveRecursively(true);
 			}
 		}
 		public virtual void test16(){
-						var moo=true;
-						if (director==moo&&director1==moo&&warning16==false){
+						if (director&&director1&&warning16==false){
 				switch_p1.SetActiveRecursively(true);
 				switch_p2.SetActiveRecursively(false);
 			}
-			else if(director==moo&&director1==false&&warning16==false){
+			else if(director&&director1==false&&warning16==false){
 				switch_p1.SetActiveRecursively(false);
 				switch_p2.SetActiveRecursively(true);
 			}
@@ -514,18 +499,17 @@ public class uberswitch16b : MonoBehaviour {
 				switch_p1.SetActiveRecursively(true);
 				switch_p2.SetActiveRecursively(false);
 			}
-			else if(director==false&&director1==moo&&warning16==false){
+			else if(director==false&&director1&&warning16==false){
 				switch_p1.SetActiveRecursively(false);
 				switch_p2.SetActiveRecursively(true);
 			}
 		}
 		public virtual void test17(){
-						var moo=true;
-						if (director==moo&&director1==moo&&warning17==false){
+						if (director&&director1&&warning17==false){
 				switch_q1.SetActiveRecursively(true);
 				switch_q2.SetActiveRecursively(false);
 			}
-			else if(director==moo&&director1==false&&warning17==false){
+			else if(director&&director1==false&&warning17==false){
 				switch_q1.SetActiveRecursively(false);
 				switch_q2.SetActiveRecursively(true);
 			}
@@ -533,7 +517,7 @@ public class uberswitch16b : MonoBehaviour {
 				switch_q1.SetActiveRecursively(true);
 				switch_q2.SetActiveRecursively(false);
 			}
-			else if(director==false&&director1==moo&&warning17==false){
+			else if(director==false&&director1&&warning17==false){
 				switch_q1.SetActiveRecursively(false);
 				switch_q2.SetActiveRecursively(true);
 			}

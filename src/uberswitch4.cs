@@ -22,9 +22,8 @@ public class uberswitch4 : MonoBehaviour
 
 	public virtual void OnGUI()
 	{
-		bool isShown = true;
 		if (UnityEngine.Screen.width > UnityEngine.Screen.height) {
-			if (showGUI == isShown) {
+			if (showGUI) {
 				if (GUI.Button(new Rect(UnityEngine.Screen.width / 1.087f - UnityEngine.Screen.width / 1.15f, UnityEngine.Screen.height / 2.58f, UnityEngine.Screen.width / 8, UnityEngine.Screen.width / 8), string.Empty, switcheron)) {
 					director = true;
 					StartCoroutine(RunScaleSwitchesRoutine());
@@ -37,7 +36,7 @@ public class uberswitch4 : MonoBehaviour
 				StartCoroutine(popper());
 				showGUI = true;
 			}
-		} else if (UnityEngine.Screen.width < UnityEngine.Screen.height) if (showGUI == isShown) {
+		} else if (UnityEngine.Screen.width < UnityEngine.Screen.height) if (showGUI) {
 			if (GUI.Button(new Rect(UnityEngine.Screen.width / 1.087f - UnityEngine.Screen.width / 1.15f, UnityEngine.Screen.height / 2.58f, UnityEngine.Screen.width / 6, UnityEngine.Screen.width / 6), string.Empty, switcheron)) {
 				director = true;
 				StartCoroutine(RunScaleSwitchesRoutine());

@@ -29,10 +29,9 @@ public class uberswitch5 : MonoBehaviour {
 	
 	public void OnGUI()
 		{
-			bool tDavid = true;
 			
 			if (Screen.width> Screen.height){
-				if (showGUI == tDavid){
+				if (showGUI){
 					if (GUI.Button (new Rect (Screen.width/1.087f-Screen.width/1.15f, Screen.height/2.58f, Screen.width/8.0f, Screen.width/8.0f), "", switcheron))
 						{
 							director = true;
@@ -60,7 +59,7 @@ public class uberswitch5 : MonoBehaviour {
 						}
 				}
 		}	else if (Screen.width< Screen.height){
-			if (showGUI == tDavid){
+			if (showGUI){
 					if (GUI.Button (new Rect (Screen.width/1.087f-Screen.width/1.15f, Screen.height/2.58f, Screen.width/6.0f, Screen.width/6.0f), "", switcheron))
 						{
 							director = true;
@@ -91,8 +90,7 @@ public class uberswitch5 : MonoBehaviour {
 		}
 		
 	public IEnumerator test1() {
-		bool active = true;
-		if (director == active && warning1 == false){
+		if (director && warning1 == false){
         float a = -1;
 		Vector3 b = switch1.transform.localScale;
 
@@ -100,7 +98,7 @@ public class uberswitch5 : MonoBehaviour {
 		switch1.transform.localScale = b;
 		yield return new WaitForSeconds(1);
 	}
-		else if (director != active && warning1 == false) {
+		else if (!director && warning1 == false) {
 		float c = 1;
 		Vector3 d = switch1.transform.localScale;
 
@@ -111,8 +109,7 @@ public class uberswitch5 : MonoBehaviour {
 		
 		
 		public IEnumerator test2() {
-		bool active = true;
-		if (director == active && warning2 == false){
+		if (director && warning2 == false){
         	float a = -1;
 			Vector3 b = switch2.transform.localScale;
 	
@@ -121,7 +118,7 @@ public class uberswitch5 : MonoBehaviour {
 			
 			yield return new WaitForSeconds(1);
 	}
-		else if (director != active && warning2 == false) {
+		else if (!director && warning2 == false) {
 		float c = 1;
 		Vector3 d = switch2.transform.localScale;
 
@@ -131,8 +128,7 @@ public class uberswitch5 : MonoBehaviour {
 	}}
 		
 	public IEnumerator test3() {
-		bool active = true;
-		if (director == active && warning3 == false){
+		if (director && warning3 == false){
         	float a = -1;
 			Vector3 b = switch3.transform.localScale;
 	
@@ -141,7 +137,7 @@ public class uberswitch5 : MonoBehaviour {
 			
 			yield return new WaitForSeconds(1);
 	}
-		else if (director != active && warning3 == false) {
+		else if (!director && warning3 == false) {
 		float c = 1;
 		Vector3 d = switch3.transform.localScale;
 
@@ -150,8 +146,7 @@ public class uberswitch5 : MonoBehaviour {
 		yield return new WaitForSeconds(1);
 	}}
 	public IEnumerator test4() {
-		bool active = true;
-		if (director == active && warning4 == false){
+		if (director && warning4 == false){
 			float a = -1;
 			Vector3 b = switch4.transform.localScale;
 	
@@ -160,7 +155,7 @@ public class uberswitch5 : MonoBehaviour {
 			
 			yield return new WaitForSeconds(1);
 	}
-		else if (director != active && warning4 == false) {
+		else if (!director && warning4 == false) {
 		float c = 1;
 		Vector3 d = switch4.transform.localScale;
 
@@ -170,8 +165,7 @@ public class uberswitch5 : MonoBehaviour {
 	}}
 		
 	public IEnumerator test5() {
-		bool active = true;
-		if (director == active && warning5 == false){
+		if (director && warning5 == false){
         	float a = -1;
 			Vector3 b = switch5.transform.localScale;
 	
@@ -180,7 +174,7 @@ public class uberswitch5 : MonoBehaviour {
 			
 			yield return new WaitForSeconds(1);
 	}
-		else if (director != active && warning5 == false) {
+		else if (!director && warning5 == false) {
 		float c = 1;
 		Vector3 d = switch5.transform.localScale;
 
@@ -190,8 +184,7 @@ public class uberswitch5 : MonoBehaviour {
 	}}
 		
 	public IEnumerator test6() {
-		bool active = true;
-		if (director == active && warning6 == false){
+		if (director && warning6 == false){
         	float a = -1;
 			Vector3 b = switch6.transform.localScale;
 	
@@ -200,7 +193,7 @@ public class uberswitch5 : MonoBehaviour {
 			
 			yield return new WaitForSeconds(1);
 	}
-		else if (director != active && warning6 == false) {
+		else if (!director && warning6 == false) {
 		float c = 1;
 		Vector3 d = switch6.transform.localScale;
 

@@ -30,12 +30,10 @@ public class uberswitch9 : MonoBehaviour
 	
     public void OnGUI()
     {
-        bool on =
-            true;
  
        if (Screen.width> Screen.height)
        {
-		if (showGUI == on)
+		if (showGUI)
 		{
 		if (GUI.Button(new Rect(Screen.width/1.087f-Screen.width/1.150f, Screen.height / 2.58f, (Screen.width / 8), (Screen.width / 8)), string.Empty, switcheron))
         {
@@ -53,7 +51,7 @@ public class uberswitch9 : MonoBehaviour
 			showGUI =false;
         }
 		}
-        else if (showGUI == !on)
+        else if (!showGUI)
         {
 			if (GUI.Button(new Rect(Screen.width/1.087f-Screen.width/1.150f, Screen.height / 2.58f, (Screen.width / 8), (Screen.width / 8)), string.Empty, switcheroff))
 			{
@@ -73,7 +71,7 @@ public class uberswitch9 : MonoBehaviour
        }
          else if (Screen.width < Screen.height)
         
-	if (showGUI == on)
+	if (showGUI)
       {
 	if (GUI.Button(new Rect(Screen.width/1.087f-Screen.width/1.150f, Screen.height / 2.58f, (Screen.width / 6), (Screen.width / 6)), string.Empty, switcheron))
         {
@@ -91,7 +89,7 @@ public class uberswitch9 : MonoBehaviour
 			showGUI =false;
         }
 		}
-        else if (showGUI == !on)
+        else if (!showGUI)
         {
 			if (GUI.Button(new Rect(Screen.width/1.087f-Screen.width/1.150f, Screen.height / 2.58f, (Screen.width / 6), (Screen.width / 6)), string.Empty, switcheroff))
 			{
@@ -112,9 +110,8 @@ public class uberswitch9 : MonoBehaviour
 
     public IEnumerator test1()
     {
-        bool on = true;
 
-        if (director == on)
+        if (director)
         {
             if (!warning1)
             {
@@ -124,7 +121,7 @@ public class uberswitch9 : MonoBehaviour
                 yield return new WaitForSeconds(1);
             }
         }
-        else if (director == !on)
+        else if (!director)
         {
             if (!warning1)
             {
@@ -138,9 +135,8 @@ public class uberswitch9 : MonoBehaviour
 	
 	public IEnumerator test2()
     {
-        bool on = true;
 
-        if (director == on)
+        if (director)
         {
             if (!warning2)
             {
@@ -150,7 +146,7 @@ public class uberswitch9 : MonoBehaviour
                 yield return new WaitForSeconds(1);
             }
         }
-        else if (director == !on)
+        else if (!director)
         {
             if (!warning2)
             {
@@ -164,9 +160,8 @@ public class uberswitch9 : MonoBehaviour
 	
 	public IEnumerator test3()
     {
-        bool on = true;
 
-        if (director == on)
+        if (director)
         {
             if (!warning3)
             {
@@ -176,7 +171,7 @@ public class uberswitch9 : MonoBehaviour
                 yield return new WaitForSeconds(1);
             }
         }
-        else if (director == !on)
+        else if (!director)
         {
             if (!warning3)
             {
@@ -190,9 +185,8 @@ public class uberswitch9 : MonoBehaviour
 	
 	public IEnumerator test4()
     {
-        bool on = true;
 
-        if (director == on)
+        if (director)
         {
             if (!warning4)
             {
@@ -202,7 +196,7 @@ public class uberswitch9 : MonoBehaviour
                 yield return new WaitForSeconds(1);
             }
         }
-        else if (director == !on)
+        else if (!director)
         {
             if (!warning4)
             {
@@ -216,9 +210,8 @@ public class uberswitch9 : MonoBehaviour
 	
 	public IEnumerator test5()
     {
-        bool on = true;
 
-        if (director == on)
+        if (director)
         {
             if (!warning5)
             {
@@ -228,7 +221,7 @@ public class uberswitch9 : MonoBehaviour
                 yield return new WaitForSeconds(1);
             }
         }
-        else if (director == !on)
+        else if (!director)
         {
             if (!warning5)
             {
@@ -242,9 +235,8 @@ public class uberswitch9 : MonoBehaviour
 	
 	public IEnumerator test6()
     {
-        bool on = true;
 
-        if (director == on)
+        if (director)
         {
             if (!warning6)
             {
@@ -254,7 +246,7 @@ public class uberswitch9 : MonoBehaviour
                 yield return new WaitForSeconds(1);
             }
         }
-        else if (director == !on)
+        else if (!director)
         {
             if (!warning6)
             {
@@ -268,9 +260,8 @@ public class uberswitch9 : MonoBehaviour
 	
 	public IEnumerator test7()
     {
-        bool on = true;
 
-        if (director == on)
+        if (director)
         {
             if (!warning7)
             {
@@ -280,7 +271,7 @@ public class uberswitch9 : MonoBehaviour
                 yield return new WaitForSeconds(1);
             }
         }
-        else if (director == !on)
+        else if (!director)
         {
             if (!warning7)
             {
@@ -294,9 +285,8 @@ public class uberswitch9 : MonoBehaviour
 	
 	public IEnumerator test8()
     {
-        bool on = true;
 
-        if (director == on)
+        if (director)
         {
             if (!warning8)
             {
@@ -306,7 +296,7 @@ public class uberswitch9 : MonoBehaviour
                 yield return new WaitForSeconds(1);
             }
         }
-        else if (director == !on)
+        else if (!director)
         {
             if (!warning8)
             {

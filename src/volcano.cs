@@ -72,15 +72,14 @@ private Vector3 screenPos;
 	
 	
 	public IEnumerator test(){
-		bool on=true;
-		if(this.particleEmitter.emit == on)
-			this.particleEmitter.emit = !on;
+		if(this.particleEmitter.emit)
+			this.particleEmitter.emit = false;
 		else if(!this.particleEmitter.emit)
 		{
-			this.particleEmitter.emit = on;
+			this.particleEmitter.emit = true;
 	this.audio.PlayOneShot(audio1);
 			yield return new WaitForSeconds(1);
-			this.particleEmitter.emit = !on;
+			this.particleEmitter.emit = false;
 		}
 	}
 }
