@@ -190,102 +190,102 @@ public void OnGUI () {
 	
 	public IEnumerator test1 () //This thing sets the scale on the X-axis for each shot based on the director and its own warning boolean.
 	{
-		if (director == true && warning1 == false) {int x; var a = x = -1; Vector3 y; Vector3 q = y = switch1.transform.localScale; float z; q.x = z = a; Vector3 w = switch1.transform.localScale = q; yield return new WaitForSeconds(1.0F);} else if (director == false && warning1 == false) {int x; var b = x = 1; Vector3 y; Vector3 q = y = switch1.transform.localScale; float z; q.x = z = b; Vector3 w = switch1.transform.localScale = q; yield return new WaitForSeconds(1.0F);}}
+		if (director == true && warning1 == false) {Vector3 scale = switch1.transform.localScale; scale.x = -1; switch1.transform.localScale = scale; yield return new WaitForSeconds(1.0F);} else if (director == false && warning1 == false) {Vector3 scale = switch1.transform.localScale; scale.x = 1; switch1.transform.localScale = scale; yield return new WaitForSeconds(1.0F);}}
 	
 	
 	public IEnumerator test2 ()
 	{
-		if (director == true && warning2 == false) {int x; var a = x = -1; Vector3 y; Vector3 q = y = switch2.transform.localScale; float z; q.x = z = a; Vector3 w = switch2.transform.localScale = q; yield return new WaitForSeconds(1.0F);} else if (director == false && warning2 == false) {int x; var b = x = 1; Vector3 y; Vector3 q = y = switch2.transform.localScale; float z; q.x = z = b; Vector3 w = switch2.transform.localScale = q; yield return new WaitForSeconds(1.0F);}}
+		if (director == true && warning2 == false) {Vector3 scale = switch2.transform.localScale; scale.x = -1; switch2.transform.localScale = scale; yield return new WaitForSeconds(1.0F);} else if (director == false && warning2 == false) {Vector3 scale = switch2.transform.localScale; scale.x = 1; switch2.transform.localScale = scale; yield return new WaitForSeconds(1.0F);}}
 	
 	
 	public IEnumerator test3 ()
 	{
-		if (director == true && warning3 == false) {int x; var a = x = 1; Vector3 y; Vector3 q = y = switch3.transform.localScale; float z; q.x = z = a; Vector3 w = switch3.transform.localScale = q; yield return new WaitForSeconds(1.0F);} else if (director == false && warning3 == false) {int x; var b = x = -1; Vector3 y; Vector3 q = y = switch3.transform.localScale; float z; q.x = z = b; Vector3 w = switch3.transform.localScale = q; yield return new WaitForSeconds(1.0F);}}
+		if (director == true && warning3 == false) {Vector3 scale = switch3.transform.localScale; scale.x = 1; switch3.transform.localScale = scale; yield return new WaitForSeconds(1.0F);} else if (director == false && warning3 == false) {Vector3 scale = switch3.transform.localScale; scale.x = -1; switch3.transform.localScale = scale; yield return new WaitForSeconds(1.0F);}}
 	
 	
 	public IEnumerator test4 ()
 	{
-		if (director == true && warning4 == false) {int x; var a = x = 1; Vector3 y; Vector3 q = y = switch4.transform.localScale; float z; q.x = z = a; Vector3 w = switch4.transform.localScale = q; yield return new WaitForSeconds(1.0F);} else if (director == false && warning4 == false) {int x; var b = x = -1; Vector3 y; Vector3 q = y = switch4.transform.localScale; float z; q.x = z = b; Vector3 w = switch4.transform.localScale = q; yield return new WaitForSeconds(1.0F);}}
+		if (director == true && warning4 == false) {Vector3 scale = switch4.transform.localScale; scale.x = 1; switch4.transform.localScale = scale; yield return new WaitForSeconds(1.0F);} else if (director == false && warning4 == false) {Vector3 scale = switch4.transform.localScale; scale.x = -1; switch4.transform.localScale = scale; yield return new WaitForSeconds(1.0F);}}
 
 	
 	public IEnumerator test5 ()
 	{
-		if (director == true && warning5 == false) {int x; var a = x = 1; Vector3 y; Vector3 q = y = switch5.transform.localScale; float z; q.x = z = a; Vector3 w = switch5.transform.localScale = q; yield return new WaitForSeconds(1.0F);} else if (director == false && warning5 == false) {int x; var b = x = -1; Vector3 y; Vector3 q = y = switch5.transform.localScale; float z; q.x = z = b; Vector3 w = switch5.transform.localScale = q; yield return new WaitForSeconds(1.0F);}}
+		if (director == true && warning5 == false) {Vector3 scale = switch5.transform.localScale; scale.x = 1; switch5.transform.localScale = scale; yield return new WaitForSeconds(1.0F);} else if (director == false && warning5 == false) {Vector3 scale = switch5.transform.localScale; scale.x = -1; switch5.transform.localScale = scale; yield return new WaitForSeconds(1.0F);}}
 	
 	
 	public IEnumerator test6 ()
 	{
-		if (director == true && warning6 == false) {int x; var a = x = -1; Vector3 y; Vector3 q = y = switch6.transform.localScale; float z; q.x = z = a; Vector3 w = switch6.transform.localScale = q; yield return new WaitForSeconds(1.0F);} else if (director == false && warning6 == false) {int x; var b = x = 1; Vector3 y; Vector3 q = y = switch6.transform.localScale; float z; q.x = z = b; Vector3 w = switch6.transform.localScale = q; yield return new WaitForSeconds(1.0F);}}
+		if (director == true && warning6 == false) {Vector3 scale = switch6.transform.localScale; scale.x = -1; switch6.transform.localScale = scale; yield return new WaitForSeconds(1.0F);} else if (director == false && warning6 == false) {Vector3 scale = switch6.transform.localScale; scale.x = 1; switch6.transform.localScale = scale; yield return new WaitForSeconds(1.0F);}}
 	
 	
 	public IEnumerator test7 ()
 	{
-		if (director == true && warning7 == false) {int x; var a = x = -1; Vector3 y; Vector3 q = y = switch7.transform.localScale; float z; q.x = z = a; Vector3 w = switch7.transform.localScale = q; yield return new WaitForSeconds(1.0F);} else if (director == false && warning7 == false) {int x; var b = x = 1; Vector3 y; Vector3 q = y = switch7.transform.localScale; float z; q.x = z = b; Vector3 w = switch7.transform.localScale = q; yield return new WaitForSeconds(1.0F);}}
+		if (director == true && warning7 == false) {Vector3 scale = switch7.transform.localScale; scale.x = -1; switch7.transform.localScale = scale; yield return new WaitForSeconds(1.0F);} else if (director == false && warning7 == false) {Vector3 scale = switch7.transform.localScale; scale.x = 1; switch7.transform.localScale = scale; yield return new WaitForSeconds(1.0F);}}
 	
 	
 	public IEnumerator test8 ()
 	{
-		if (director == true && warning8 == false) {int x; var a = x = -1; Vector3 y; Vector3 q = y = switch8.transform.localScale; float z; q.x = z = a; Vector3 w = switch8.transform.localScale = q; yield return new WaitForSeconds(1.0F);} else if (director == false && warning8 == false) {int x; var b = x = 1; Vector3 y; Vector3 q = y = switch8.transform.localScale; float z; q.x = z = b; Vector3 w = switch8.transform.localScale = q; yield return new WaitForSeconds(1.0F);}}
+		if (director == true && warning8 == false) {Vector3 scale = switch8.transform.localScale; scale.x = -1; switch8.transform.localScale = scale; yield return new WaitForSeconds(1.0F);} else if (director == false && warning8 == false) {Vector3 scale = switch8.transform.localScale; scale.x = 1; switch8.transform.localScale = scale; yield return new WaitForSeconds(1.0F);}}
 	
 	
 	public IEnumerator test9 ()
 	{
-		if (director == true && warning9 == false) {int x; var a = x = -1; Vector3 y; Vector3 q = y = switch9.transform.localScale; float z; q.x = z = a; Vector3 w = switch9.transform.localScale = q; yield return new WaitForSeconds(1.0F);} else if (director == false && warning9 == false) {int x; var b = x = 1; Vector3 y; Vector3 q = y = switch9.transform.localScale; float z; q.x = z = b; Vector3 w = switch9.transform.localScale = q; yield return new WaitForSeconds(1.0F);}}
+		if (director == true && warning9 == false) {Vector3 scale = switch9.transform.localScale; scale.x = -1; switch9.transform.localScale = scale; yield return new WaitForSeconds(1.0F);} else if (director == false && warning9 == false) {Vector3 scale = switch9.transform.localScale; scale.x = 1; switch9.transform.localScale = scale; yield return new WaitForSeconds(1.0F);}}
 	
 	
 	public IEnumerator test10 ()
 	{
-		if (director == true && warning10 == false) {int x; var a = x = -1; Vector3 y; Vector3 q = y = switch10.transform.localScale; float z; q.x = z = a; Vector3 w = switch10.transform.localScale = q; yield return new WaitForSeconds(1.0F);} else if (director == false && warning10 == false) {int x; var b = x = 1; Vector3 y; Vector3 q = y = switch10.transform.localScale; float z; q.x = z = b; Vector3 w = switch10.transform.localScale = q; yield return new WaitForSeconds(1.0F);}}
+		if (director == true && warning10 == false) {Vector3 scale = switch10.transform.localScale; scale.x = -1; switch10.transform.localScale = scale; yield return new WaitForSeconds(1.0F);} else if (director == false && warning10 == false) {Vector3 scale = switch10.transform.localScale; scale.x = 1; switch10.transform.localScale = scale; yield return new WaitForSeconds(1.0F);}}
 	
 	
 	public IEnumerator test11 ()
 	{
-		if (director == true && warning11 == false) {int x; var a = x = -1; Vector3 y; Vector3 q = y = switch11.transform.localScale; float z; q.x = z = a; Vector3 w = switch11.transform.localScale = q; yield return new WaitForSeconds(1.0F);} else if (director == false && warning11 == false) {int x; var b = x = 1; Vector3 y; Vector3 q = y = switch11.transform.localScale; float z; q.x = z = b; Vector3 w = switch11.transform.localScale = q; yield return new WaitForSeconds(1.0F);}}
+		if (director == true && warning11 == false) {Vector3 scale = switch11.transform.localScale; scale.x = -1; switch11.transform.localScale = scale; yield return new WaitForSeconds(1.0F);} else if (director == false && warning11 == false) {Vector3 scale = switch11.transform.localScale; scale.x = 1; switch11.transform.localScale = scale; yield return new WaitForSeconds(1.0F);}}
 	
 	
 	public IEnumerator test12 ()
 	{
-		if (director == true && warning12 == false) {int x; var a = x = -1; Vector3 y; Vector3 q = y = switch12.transform.localScale; float z; q.x = z = a; Vector3 w = switch12.transform.localScale = q; yield return new WaitForSeconds(1.0F);} else if (director == false && warning12 == false) {int x; var b = x = 1; Vector3 y; Vector3 q = y = switch12.transform.localScale; float z; q.x = z = b; Vector3 w = switch12.transform.localScale = q; yield return new WaitForSeconds(1.0F);}}
+		if (director == true && warning12 == false) {Vector3 scale = switch12.transform.localScale; scale.x = -1; switch12.transform.localScale = scale; yield return new WaitForSeconds(1.0F);} else if (director == false && warning12 == false) {Vector3 scale = switch12.transform.localScale; scale.x = 1; switch12.transform.localScale = scale; yield return new WaitForSeconds(1.0F);}}
 	
 	
 	public IEnumerator test13 ()
 	{
-		if (director == true && warning13 == false) {int x; var a = x = -1; Vector3 y; Vector3 q = y = switch13.transform.localScale; float z; q.x = z = a; Vector3 w = switch13.transform.localScale = q; yield return new WaitForSeconds(1.0F);} else if (director == false && warning13 == false) {int x; var b = x = 1; Vector3 y; Vector3 q = y = switch13.transform.localScale; float z; q.x = z = b; Vector3 w = switch13.transform.localScale = q; yield return new WaitForSeconds(1.0F);}}
+		if (director == true && warning13 == false) {Vector3 scale = switch13.transform.localScale; scale.x = -1; switch13.transform.localScale = scale; yield return new WaitForSeconds(1.0F);} else if (director == false && warning13 == false) {Vector3 scale = switch13.transform.localScale; scale.x = 1; switch13.transform.localScale = scale; yield return new WaitForSeconds(1.0F);}}
 	
 	
 	public IEnumerator test14 ()
 	{
-		if (director == true && warning14 == false) {int x; var a = x = -1; Vector3 y; Vector3 q = y = switch14.transform.localScale; float z; q.x = z = a; Vector3 w = switch14.transform.localScale = q; yield return new WaitForSeconds(1.0F);} else if (director == false && warning14 == false) {int x; var b = x = 1; Vector3 y; Vector3 q = y = switch14.transform.localScale; float z; q.x = z = b; Vector3 w = switch14.transform.localScale = q; yield return new WaitForSeconds(1.0F);}}
+		if (director == true && warning14 == false) {Vector3 scale = switch14.transform.localScale; scale.x = -1; switch14.transform.localScale = scale; yield return new WaitForSeconds(1.0F);} else if (director == false && warning14 == false) {Vector3 scale = switch14.transform.localScale; scale.x = 1; switch14.transform.localScale = scale; yield return new WaitForSeconds(1.0F);}}
 	
 
 	public IEnumerator test15 ()
 	{
-		if (director == true && warning15 == false) {int x; var a = x = -1; Vector3 y; Vector3 q = y = switch15.transform.localScale; float z; q.x = z = a; Vector3 w = switch15.transform.localScale = q; yield return new WaitForSeconds(1.0F);} else if (director == false && warning15 == false) {int x; var b = x = 1; Vector3 y; Vector3 q = y = switch15.transform.localScale; float z; q.x = z = b; Vector3 w = switch15.transform.localScale = q; yield return new WaitForSeconds(1.0F);}}
+		if (director == true && warning15 == false) {Vector3 scale = switch15.transform.localScale; scale.x = -1; switch15.transform.localScale = scale; yield return new WaitForSeconds(1.0F);} else if (director == false && warning15 == false) {Vector3 scale = switch15.transform.localScale; scale.x = 1; switch15.transform.localScale = scale; yield return new WaitForSeconds(1.0F);}}
 	
 	
 	public IEnumerator test16 ()
 	{
-		if (director == true && warning16 == false) {int x; var a = x = -1; Vector3 y; Vector3 q = y = switch16.transform.localScale; float z; q.x = z = a; Vector3 w = switch16.transform.localScale = q; yield return new WaitForSeconds(1.0F);} else if (director == false && warning16 == false) {int x; var b = x = 1; Vector3 y; Vector3 q = y = switch16.transform.localScale; float z; q.x = z = b; Vector3 w = switch16.transform.localScale = q; yield return new WaitForSeconds(1.0F);}}
+		if (director == true && warning16 == false) {Vector3 scale = switch16.transform.localScale; scale.x = -1; switch16.transform.localScale = scale; yield return new WaitForSeconds(1.0F);} else if (director == false && warning16 == false) {Vector3 scale = switch16.transform.localScale; scale.x = 1; switch16.transform.localScale = scale; yield return new WaitForSeconds(1.0F);}}
 	
 	
 	public IEnumerator test17 ()
 	{
-		if (director == true && warning17 == false) {int x; var a = x = 1; Vector3 y; Vector3 q = y = switch17.transform.localScale; float z; q.x = z = a; Vector3 w = switch17.transform.localScale = q; yield return new WaitForSeconds(1.0F);} else if (director == false && warning17 == false) {int x; var b = x = -1; Vector3 y; Vector3 q = y = switch17.transform.localScale; float z; q.x = z = b; Vector3 w = switch17.transform.localScale = q; yield return new WaitForSeconds(1.0F);}}
+		if (director == true && warning17 == false) {Vector3 scale = switch17.transform.localScale; scale.x = 1; switch17.transform.localScale = scale; yield return new WaitForSeconds(1.0F);} else if (director == false && warning17 == false) {Vector3 scale = switch17.transform.localScale; scale.x = -1; switch17.transform.localScale = scale; yield return new WaitForSeconds(1.0F);}}
 	
 	
 	public IEnumerator test18 ()
 	{
-		if (director == true && warning18 == false) {int x; var a = x = 1; Vector3 y; Vector3 q = y = switch18.transform.localScale; float z; q.x = z = a; Vector3 w = switch18.transform.localScale = q; yield return new WaitForSeconds(1.0F);} else if (director == false && warning18 == false) {int x; var b = x = -1; Vector3 y; Vector3 q = y = switch18.transform.localScale; float z; q.x = z = b; Vector3 w = switch18.transform.localScale = q; yield return new WaitForSeconds(1.0F);}}
+		if (director == true && warning18 == false) {Vector3 scale = switch18.transform.localScale; scale.x = 1; switch18.transform.localScale = scale; yield return new WaitForSeconds(1.0F);} else if (director == false && warning18 == false) {Vector3 scale = switch18.transform.localScale; scale.x = -1; switch18.transform.localScale = scale; yield return new WaitForSeconds(1.0F);}}
 	
 	
 	public IEnumerator test19 ()
 	{
-		if (director == true && warning19 == false) {int x; var a = x = -1; Vector3 y; Vector3 q = y = switch19.transform.localScale; float z; q.x = z = a; Vector3 w = switch19.transform.localScale = q; yield return new WaitForSeconds(1.0F);} else if (director == false && warning19 == false) {int x; var b = x = 1; Vector3 y; Vector3 q = y = switch19.transform.localScale; float z; q.x = z = b; Vector3 w = switch19.transform.localScale = q; yield return new WaitForSeconds(1.0F);}}
+		if (director == true && warning19 == false) {Vector3 scale = switch19.transform.localScale; scale.x = -1; switch19.transform.localScale = scale; yield return new WaitForSeconds(1.0F);} else if (director == false && warning19 == false) {Vector3 scale = switch19.transform.localScale; scale.x = 1; switch19.transform.localScale = scale; yield return new WaitForSeconds(1.0F);}}
 	
 
 	public IEnumerator test20 ()
 	{
-		if (director == true && warning20 == false) {float x; var a = x = -0.907F; Vector3 y; Vector3 q = y = switch20.transform.localScale; float z; q.x = z = a; Vector3 w = switch20.transform.localScale = q; yield return new WaitForSeconds(1.0F);} else if (director == false && warning20 == false) {float x; var b = x = 0.907F; Vector3 y; Vector3 q = y = switch20.transform.localScale; float z; q.x = z = b; Vector3 w = switch20.transform.localScale = q; yield return new WaitForSeconds(1.0F);}}
+		if (director == true && warning20 == false) {Vector3 scale = switch20.transform.localScale; scale.x = -0.907F; switch20.transform.localScale = scale; yield return new WaitForSeconds(1.0F);} else if (director == false && warning20 == false) {Vector3 scale = switch20.transform.localScale; scale.x = 0.907F; switch20.transform.localScale = scale; yield return new WaitForSeconds(1.0F);}}
 	
 	
 	public IEnumerator popper () //Popper pops whenever you hit a button to turn all the toggles on or off.

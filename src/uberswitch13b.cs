@@ -96,22 +96,20 @@ public class uberswitch13b : MonoBehaviour {
 
 
 		if (director && warning1 == false) {
-			int y = -1;
 
 
 
 
-			Vector3 x = switch1.transform.localScale; x.x = y;
-			switch1.transform.localScale = x;
+			Vector3 scale = switch1.transform.localScale; scale.x = -1;
+			switch1.transform.localScale = scale;
 
 
 			yield return new WaitForSeconds (1);
 		}
 		else if (director == false && warning1 == false) {
 			
-			int y = 1;
-			Vector3 x = switch1.transform.localScale; x.x = y;
-			switch1.transform.localScale = x;
+			Vector3 scale = switch1.transform.localScale; scale.x = 1;
+			switch1.transform.localScale = scale;
 			yield return new WaitForSeconds (1);
 		}
 
@@ -123,18 +121,16 @@ public class uberswitch13b : MonoBehaviour {
 
 	public virtual IEnumerator test2(){
 		if (director && warning2 == false) {
-			int y = -1;
-			Vector3 x = switch2.transform.localScale; x.x = y;
-			switch2.transform.localScale = x;
+			Vector3 scale = switch2.transform.localScale; scale.x = -1;
+			switch2.transform.localScale = scale;
 
 
 			yield return new WaitForSeconds (1);
 		}
 		else if (director == false && warning2 == false) {
 
-			int y = 1;
-			Vector3 x = switch2.transform.localScale; x.x = y;
-			switch2.transform.localScale = x;
+			Vector3 scale = switch2.transform.localScale; scale.x = 1;
+			switch2.transform.localScale = scale;
 			yield return new WaitForSeconds (1);
 		}
 	}
@@ -156,18 +152,16 @@ public class uberswitch13b : MonoBehaviour {
 	public virtual IEnumerator test4()
 	{
 		if (director && warning4 == false) {
-			int y = 1;
-			Vector3 x = switch4.transform.localScale; x.x = y;
-			switch4.transform.localScale = x;
+			Vector3 scale = switch4.transform.localScale; scale.x = 1;
+			switch4.transform.localScale = scale;
 
 
 			yield return new WaitForSeconds (1);
 		}
 		else if (director == false && warning4 == false) {
 
-			int y = -1;
-			Vector3 x = switch4.transform.localScale; x.x = y;
-			switch4.transform.localScale = x;
+			Vector3 scale = switch4.transform.localScale; scale.x = -1;
+			switch4.transform.localScale = scale;
 			yield return new WaitForSeconds (1);
 		}
 	}

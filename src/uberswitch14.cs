@@ -195,178 +195,154 @@ public class uberswitch14 : MonoBehaviour {
 	public virtual void test1(){
 		if (director && director1 && warning1 == false) {
 		
-			int y = -1;
-			Vector3 x = switch1.transform.localScale; x.x = y;
-			switch1.transform.localScale = x;
+			Vector3 scale = switch1.transform.localScale; scale.x = -1;
+			switch1.transform.localScale = scale;
 		
 		}
 		else if (director && director1 ==false && warning1 == false) {
 		
-			int y = 1;
-			Vector3 x = switch1.transform.localScale; x.x = y;
-			switch1.transform.localScale = x;
+			Vector3 scale = switch1.transform.localScale; scale.x = 1;
+			switch1.transform.localScale = scale;
 		}
 		
 		else if (director == false && director1 ==false && warning1 == false) {
 		
-			int y = -1;
-			Vector3 x = switch1.transform.localScale; x.x = y;
-			switch1.transform.localScale = x;
+			Vector3 scale = switch1.transform.localScale; scale.x = -1;
+			switch1.transform.localScale = scale;
 
 		}
 		else if (director == false && director1 && warning1 == false) {
 		
-			int y = 1;
-			Vector3 x = switch1.transform.localScale; x.x = y;
-			switch1.transform.localScale = x;
+			Vector3 scale = switch1.transform.localScale; scale.x = 1;
+			switch1.transform.localScale = scale;
 		}
 	}
 
 	public virtual void test2(){
 		if (director && director1 && warning2 == false) {
 			
-			int y = -1;
-			Vector3 x = switch2.transform.localScale; x.x = y;
-			switch2.transform.localScale = x;
+			Vector3 scale = switch2.transform.localScale; scale.x = -1;
+			switch2.transform.localScale = scale;
 			
 		}
 		else if (director && director1 ==false && warning2 == false) {
 			
-			int y = 1;
-			Vector3 x = switch2.transform.localScale; x.x = y;
-			switch2.transform.localScale = x;
+			Vector3 scale = switch2.transform.localScale; scale.x = 1;
+			switch2.transform.localScale = scale;
 		}
 		
 		else if (director == false && director1 ==false && warning2 == false) {
 			
-			int y = -1;
-			Vector3 x = switch2.transform.localScale; x.x = y;
-			switch2.transform.localScale = x;
+			Vector3 scale = switch2.transform.localScale; scale.x = -1;
+			switch2.transform.localScale = scale;
 			
 		}
 		else if (director == false && director1 && warning2 == false) {
 			
-			int y = 1;
-			Vector3 x = switch2.transform.localScale; x.x = y;
-			switch2.transform.localScale = x;
+			Vector3 scale = switch2.transform.localScale; scale.x = 1;
+			switch2.transform.localScale = scale;
 		}
 	}
 	
 	public virtual void test3(){
 		if (director && director1 && warning3 == false) {
 			
-			int y = -1;
-			Vector3 x = switch3.transform.localScale; x.x = y;
-			switch3.transform.localScale = x;
+			Vector3 scale = switch3.transform.localScale; scale.x = -1;
+			switch3.transform.localScale = scale;
 			
 		}
 		else if (director && director1 ==false && warning3 == false) {
 			
-			int y = 1;
-			Vector3 x = switch3.transform.localScale; x.x = y;
-			switch3.transform.localScale = x;
+			Vector3 scale = switch3.transform.localScale; scale.x = 1;
+			switch3.transform.localScale = scale;
 		}
 		
 		else if (director == false && director1 ==false && warning3 == false) {
 			
-			int y = -1;
-			Vector3 x = switch3.transform.localScale; x.x = y;
-			switch3.transform.localScale = x;
+			Vector3 scale = switch3.transform.localScale; scale.x = -1;
+			switch3.transform.localScale = scale;
 			
 		}
 		else if (director == false && director1 && warning3 == false) {
 			
-			int y = 1;
-			Vector3 x = switch3.transform.localScale; x.x = y;
-			switch3.transform.localScale = x;
+			Vector3 scale = switch3.transform.localScale; scale.x = 1;
+			switch3.transform.localScale = scale;
 		}
 	}
 	public virtual void test4(){
 		if (director && director1 && warning4 == false) {
 			
-			int y = -1;
-			Vector3 x = switch4.transform.localScale; x.x = y;
-			switch4.transform.localScale = x;
+			Vector3 scale = switch4.transform.localScale; scale.x = -1;
+			switch4.transform.localScale = scale;
 			
 		}
 		else if (director && director1 ==false && warning4 == false) {
 			
-			int y = 1;
-			Vector3 x = switch4.transform.localScale; x.x = y;
-			switch4.transform.localScale = x;
+			Vector3 scale = switch4.transform.localScale; scale.x = 1;
+			switch4.transform.localScale = scale;
 		}
 		
 		else if (director == false && director1 ==false && warning4 == false) {
 			
-			int y = -1;
-			Vector3 x = switch4.transform.localScale; x.x = y;
-			switch4.transform.localScale = x;
+			Vector3 scale = switch4.transform.localScale; scale.x = -1;
+			switch4.transform.localScale = scale;
 			
 		}
 		else if (director == false && director1 && warning4 == false) {
 			
-			int y = 1;
-			Vector3 x = switch4.transform.localScale; x.x = y;
-			switch4.transform.localScale = x;
+			Vector3 scale = switch4.transform.localScale; scale.x = 1;
+			switch4.transform.localScale = scale;
 		}
 	}
 	public virtual void test5(){
 		if (director && director1 && warning5 == false) {
 			
-			float y = -0.9071131f;
-			Vector3 x = switch5.transform.localScale; x.x = y;
-			switch5.transform.localScale = x;
+			Vector3 scale = switch5.transform.localScale; scale.x = -0.9071131f;
+			switch5.transform.localScale = scale;
 			
 		}
 		else if (director && director1 ==false && warning5 == false) {
 			
-			float y = 0.9071131f;
-			Vector3 x = switch5.transform.localScale; x.x = y;
-			switch5.transform.localScale = x;
+			Vector3 scale = switch5.transform.localScale; scale.x = 0.9071131f;
+			switch5.transform.localScale = scale;
 		}
 		
 		else if (director == false && director1 ==false && warning5 == false) {
 			
-			float y = -0.9071131f;
-			Vector3 x = switch5.transform.localScale; x.x = y;
-			switch5.transform.localScale = x;
+			Vector3 scale = switch5.transform.localScale; scale.x = -0.9071131f;
+			switch5.transform.localScale = scale;
 			
 		}
 		else if (director == false && director1 && warning5 == false) {
 			
-			float y = 0.9071131f;
-			Vector3 x = switch5.transform.localScale; x.x = y;
-			switch5.transform.localScale = x;
+			Vector3 scale = switch5.transform.localScale; scale.x = 0.9071131f;
+			switch5.transform.localScale = scale;
 		}
 	}
 	
 	public virtual void test6(){
 		if (director && director1 && warning6 == false) {
 			
-			int y = -1;
-			Vector3 x = switch6.transform.localScale; x.x = y;
-			switch6.transform.localScale = x;
+			Vector3 scale = switch6.transform.localScale; scale.x = -1;
+			switch6.transform.localScale = scale;
 			
 		}
 		else if (director && director1 ==false && warning6 == false) {
 			
-			int y = 1;
-			Vector3 x = switch6.transform.localScale; x.x = y;
-			switch6.transform.localScale = x;
+			Vector3 scale = switch6.transform.localScale; scale.x = 1;
+			switch6.transform.localScale = scale;
 		}
 		
 		else if (director == false && director1 ==false && warning6 == false) {
 			
-			int y = -1;
-			Vector3 x = switch6.transform.localScale; x.x = y;
-			switch6.transform.localScale = x;
+			Vector3 scale = switch6.transform.localScale; scale.x = -1;
+			switch6.transform.localScale = scale;
 			
 		}
 		else if (director == false && director1 && warning6 == false) {
 			
-			int y = 1;
-			Vector3 x = switch6.transform.localScale; x.x = y;
-			switch6.transform.localScale = x;
+			Vector3 scale = switch6.transform.localScale; scale.x = 1;
+			switch6.transform.localScale = scale;
 		}
 	}
 
@@ -374,59 +350,51 @@ public class uberswitch14 : MonoBehaviour {
 	public virtual void test7(){
 		if (director && director1 && warning7 == false) {
 			
-			int y = -1;
-			Vector3 x = switch7.transform.localScale; x.x = y;
-			switch7.transform.localScale = x;
+			Vector3 scale = switch7.transform.localScale; scale.x = -1;
+			switch7.transform.localScale = scale;
 			
 		}
 		else if (director && director1 ==false && warning7 == false) {
 			
-			int y = 1;
-			Vector3 x = switch7.transform.localScale; x.x = y;
-			switch7.transform.localScale = x;
+			Vector3 scale = switch7.transform.localScale; scale.x = 1;
+			switch7.transform.localScale = scale;
 		}
 		
 		else if (director == false && director1 ==false && warning7 == false) {
 			
-			int y = -1;
-			Vector3 x = switch7.transform.localScale; x.x = y;
-			switch7.transform.localScale = x;
+			Vector3 scale = switch7.transform.localScale; scale.x = -1;
+			switch7.transform.localScale = scale;
 			
 		}
 		else if (director == false && director1 && warning7 == false) {
 			
-			int y = 1;
-			Vector3 x = switch7.transform.localScale; x.x = y;
-			switch7.transform.localScale = x;
+			Vector3 scale = switch7.transform.localScale; scale.x = 1;
+			switch7.transform.localScale = scale;
 		}
 	}
 	public virtual void test8(){
 		if (director && director1 && warning8 == false) {
 			
-			float y = -0.9071131f;
-			Vector3 x = switch8.transform.localScale; x.x = y;
-			switch8.transform.localScale = x;
+			Vector3 scale = switch8.transform.localScale; scale.x = -0.9071131f;
+			switch8.transform.localScale = scale;
 			
 		}
 		else if (director && director1 ==false && warning8 == false) {
 			
-			float y = 0.9071131f;
-			Vector3 x = switch8.transform.localScale; x.x = y;
-			switch8.transform.localScale = x;
+			Vector3 scale = switch8.transform.localScale; scale.x = 0.9071131f;
+			switch8.transform.localScale = scale;
 		}
 		
 		else if (director == false && director1 ==false && warning8 == false) {
 			
-			float y = -0.9071131f;
-			Vector3 x = switch8.transform.localScale; x.x = y;
-			switch8.transform.localScale = x;
+			Vector3 scale = switch8.transform.localScale; scale.x = -0.9071131f;
+			switch8.transform.localScale = scale;
 			
 		}
 		else if (director == false && director1 && warning8 == false) {
 			
-			float y = 0.9071131f;
-			Vector3 x = switch8.transform.localScale; x.x = y;
-			switch8.transform.localScale = x;
+			Vector3 scale = switch8.transform.localScale; scale.x = 0.9071131f;
+			switch8.transform.localScale = scale;
 		}
 	}
 	

@@ -91,114 +91,102 @@ public class uberswitch5 : MonoBehaviour {
 		
 	public IEnumerator test1() {
 		if (director && warning1 == false){
-        float a = -1;
-		Vector3 b = switch1.transform.localScale;
+		Vector3 scale = switch1.transform.localScale;
 
-		b.x = a;
-		switch1.transform.localScale = b;
+		scale.x = -1;
+		switch1.transform.localScale = scale;
 		yield return new WaitForSeconds(1);
 	}
 		else if (!director && warning1 == false) {
-		float c = 1;
-		Vector3 d = switch1.transform.localScale;
+		Vector3 scale = switch1.transform.localScale;
 
-		d.x = c;
-		switch1.transform.localScale = d;
+		scale.x = 1;
+		switch1.transform.localScale = scale;
 		yield return new WaitForSeconds(1);
 	}}
 		
 		
 		public IEnumerator test2() {
 		if (director && warning2 == false){
-        	float a = -1;
-			Vector3 b = switch2.transform.localScale;
+			Vector3 scale = switch2.transform.localScale;
 	
-			b.x = a;
-			switch2.transform.localScale = b;
+			scale.x = -1;
+			switch2.transform.localScale = scale;
 			
 			yield return new WaitForSeconds(1);
 	}
 		else if (!director && warning2 == false) {
-		float c = 1;
-		Vector3 d = switch2.transform.localScale;
+		Vector3 scale = switch2.transform.localScale;
 
-		d.x = c;
-		switch2.transform.localScale = d;
+		scale.x = 1;
+		switch2.transform.localScale = scale;
 		yield return new WaitForSeconds(1);
 	}}
 		
 	public IEnumerator test3() {
 		if (director && warning3 == false){
-        	float a = -1;
-			Vector3 b = switch3.transform.localScale;
+			Vector3 scale = switch3.transform.localScale;
 	
-			b.x = a;
-			switch3.transform.localScale = b;
+			scale.x = -1;
+			switch3.transform.localScale = scale;
 			
 			yield return new WaitForSeconds(1);
 	}
 		else if (!director && warning3 == false) {
-		float c = 1;
-		Vector3 d = switch3.transform.localScale;
+		Vector3 scale = switch3.transform.localScale;
 
-		d.x = c;
-		switch3.transform.localScale = d;
+		scale.x = 1;
+		switch3.transform.localScale = scale;
 		yield return new WaitForSeconds(1);
 	}}
 	public IEnumerator test4() {
 		if (director && warning4 == false){
-			float a = -1;
-			Vector3 b = switch4.transform.localScale;
+			Vector3 scale = switch4.transform.localScale;
 	
-			b.x = a;
-			switch4.transform.localScale = b;
+			scale.x = -1;
+			switch4.transform.localScale = scale;
 			
 			yield return new WaitForSeconds(1);
 	}
 		else if (!director && warning4 == false) {
-		float c = 1;
-		Vector3 d = switch4.transform.localScale;
+		Vector3 scale = switch4.transform.localScale;
 
-		d.x = c;
-		switch4.transform.localScale = d;
+		scale.x = 1;
+		switch4.transform.localScale = scale;
 		yield return new WaitForSeconds(1);
 	}}
 		
 	public IEnumerator test5() {
 		if (director && warning5 == false){
-        	float a = -1;
-			Vector3 b = switch5.transform.localScale;
+			Vector3 scale = switch5.transform.localScale;
 	
-			b.x = a;
-			switch5.transform.localScale = b;
+			scale.x = -1;
+			switch5.transform.localScale = scale;
 			
 			yield return new WaitForSeconds(1);
 	}
 		else if (!director && warning5 == false) {
-		float c = 1;
-		Vector3 d = switch5.transform.localScale;
+		Vector3 scale = switch5.transform.localScale;
 
-		d.x = c;
-		switch5.transform.localScale = d;
+		scale.x = 1;
+		switch5.transform.localScale = scale;
 		yield return new WaitForSeconds(1);
 	}}
 		
 	public IEnumerator test6() {
 		if (director && warning6 == false){
-        	float a = -1;
-			Vector3 b = switch6.transform.localScale;
+			Vector3 scale = switch6.transform.localScale;
 	
-			b.x = a;
-			switch6.transform.localScale = b;
+			scale.x = -1;
+			switch6.transform.localScale = scale;
 			
 			yield return new WaitForSeconds(1);
 	}
 		else if (!director && warning6 == false) {
-		float c = 1;
-		Vector3 d = switch6.transform.localScale;
+		Vector3 scale = switch6.transform.localScale;
 
-		d.x = c;
-		switch6.transform.localScale = d;
+		scale.x = 1;
+		switch6.transform.localScale = scale;
 		yield return new WaitForSeconds(1);
 	}}
 		
