@@ -81,18 +81,16 @@ public void OnGUI() {
 		if (director) {
 		
 			director=false;
-			int aaa = -1;
 			Vector3 vect = transform.localScale;
-			vect.x = aaa;
+			vect.x = -1;
 			transform.localScale = vect;  				 				
 		}
 		
 		else if (!director) {
 		
 			director=true;
-			int bbb = 1;
 			Vector3 vect = transform.localScale;
-			vect.x = bbb;
+			vect.x = 1;
 			transform.localScale = vect; 
    		}
 

@@ -12,17 +12,15 @@ public class UberSwitch14Switcher : MonoBehaviour
 	{
 		if (updown && !warning)
 		{
-			int ab = 1;
 		    Vector3 v = switchee.transform.localScale;
-		    v.x = ab;
+		    v.x = 1;
 		    switchee.transform.localScale = v;
 		    updown = false;
 		}
 		else if (!updown && !warning)
 		{
-			int ba = -1;
 		    Vector3 v = switchee.transform.localScale;
-		    v.x = ba;
+		    v.x = -1;
 		    switchee.transform.localScale = v;
 		    updown = true;
 		}

@@ -60,10 +60,9 @@ public class forward_multi11 : MonoBehaviour
 
   public virtual void  OnGUI ()
   {
-    bool  trueValue = (bool) true;
 
     GUI.skin = prettify;
-    if (showGUI == trueValue)
+    if (showGUI)
       {
         if (Screen.width > Screen.height)
           {
@@ -149,9 +148,8 @@ public class forward_multi11 : MonoBehaviour
 
   public virtual void  test ()
   {
-    bool  trueValue = (bool) true;
 
-    if (operate == trueValue)
+    if (operate)
       {
         techno.audio.enabled = false;
         SteamParticles.emit = false;
@@ -169,7 +167,6 @@ public class forward_multi11 : MonoBehaviour
 
   public virtual void  Update ()
   {
-    bool  trueValue = (bool) true;
 
     if (Locomotive == null)
       Application.LoadLevel("Menu");
@@ -177,22 +174,22 @@ public class forward_multi11 : MonoBehaviour
       techno.audio.pitch = trainspeed * 0.1f;
     else if (!(trainspeed >= 0))
       techno.audio.pitch = trainspeed * -0.1f;
-    if (operate == trueValue && Locomotive != null)
+    if (operate && Locomotive != null)
       {
         Locomotive.transform.Translate(0, 0, Time.deltaTime * trainspeed);
         Wheel1.transform.Rotate(Time.deltaTime * trainspeed * 50, 0, 0);
         Wheel2.transform.Rotate(Time.deltaTime * trainspeed * 50, 0, 0);
         Wheel3.transform.Rotate(Time.deltaTime * trainspeed * 50, 0, 0);
       }
-    if (operate == trueValue && Trailer != null)
+    if (operate && Trailer != null)
       Trailer.transform.Translate(0, 0, Time.deltaTime * trainspeed);
-    if (operate == trueValue && Trailer2 != null)
+    if (operate && Trailer2 != null)
       Trailer2.transform.Translate(0, 0, Time.deltaTime * trainspeed);
-    if (operate == trueValue && Trailer3 != null)
+    if (operate && Trailer3 != null)
       Trailer3.transform.Translate(0, 0, Time.deltaTime * trainspeed);
-    if (operate == trueValue && Trailer4 != null)
+    if (operate && Trailer4 != null)
       Trailer4.transform.Translate(0, 0, Time.deltaTime * trainspeed);
-    if (operate == trueValue && Trailer5 != null)
+    if (operate && Trailer5 != null)
       Trailer5.transform.Translate(0, 0, Time.deltaTime * trainspeed);
     if (SecondCar != null)
       SecondCar.transform.Translate(0, 0, Time.deltaTime * 10);
