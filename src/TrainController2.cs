@@ -75,7 +75,7 @@ public class TrainController2 : MonoBehaviour {
 	void OnGUI ()
 	{
 		GUI.skin = prettify;
-		if( showGUI){
+		if(showGUI){
 		
 			// A square screen matches neither branch, so no controls are drawn at all.
 			if(Screen.width > Screen.height){

@@ -198,7 +198,7 @@ public class forward_multi7 : MonoBehaviour {
 	
 	}
 	
-	if (operate ) {
+	if (operate) {
 	if( Trailer!=null)
 	Trailer.transform.Translate(0, 0, Time.deltaTime * trainspeed);
 	}

@@ -193,7 +193,7 @@ public class forward_multi8 : MonoBehaviour {
 	
 	}
 	
-	if (operate ) {
+	if (operate) {
 	if( Trailer!=null)
 	Trailer.transform.Translate(0, 0, Time.deltaTime * trainspeed);
 	}

@@ -418,7 +418,7 @@ public class uberswitch12c : MonoBehaviour
 	IEnumerator test8()
 	{
 		
-		if(director  && director1)
+		if(director && director1)
 		{
 			if(warning8 == false)
 			{												
